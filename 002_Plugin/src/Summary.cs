@@ -20,7 +20,7 @@ namespace Plugin
         public summary()
         {
             InitializeComponent();
-            this.BackgroundImage = new Bitmap(DigitalPowerPlugin.Properties.Resources.plainbg);
+            this.BackgroundImage = new Bitmap(Plugin.Properties.Resources.plainbg);
         }    
         /// <summary>
         /// Only the first character of the culture's decimal separator is used.

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using DigitalPowerPlugin.Properties;
+using Plugin.Properties;
 using Panel_Pilot_Framework;
 using PanelPilot;
 

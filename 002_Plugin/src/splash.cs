@@ -56,7 +56,7 @@ namespace Plugin
         public splash()
         {
             this.InitializeComponent();
-            this.BackgroundImage = (Image)new Bitmap(DigitalPowerPlugin.Properties.Resources.plainbg);
+            this.BackgroundImage = (Image)new Bitmap(Plugin.Properties.Resources.plainbg);
         }
 
         protected override void Dispose(bool disposing)

@@ -21,8 +21,8 @@ namespace Plugin
 			//
 			InitializeComponent();
 
-			this.BackgroundImage = new System.Drawing.Bitmap(DigitalPowerPlugin.Properties.Resources.plainbg);
-			panel1.BackgroundImage = new System.Drawing.Bitmap(DigitalPowerPlugin.Properties.Resources.realmeterback);
+			this.BackgroundImage = new System.Drawing.Bitmap(Plugin.Properties.Resources.plainbg);
+			panel1.BackgroundImage = new System.Drawing.Bitmap(Plugin.Properties.Resources.realmeterback);
 			this.Shown += new EventHandler(textmeter_Shown);
 		}
 		

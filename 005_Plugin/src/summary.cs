@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Reflection.Emit;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;

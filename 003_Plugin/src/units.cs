@@ -436,6 +436,7 @@ namespace Plugin
 				if (compareto.Width > labin.Width)
 				{
 					bigger = compareto;
+					compareto.Left = dcd_meter2back.Right - compareto.Width;
 					labin.Left = compareto.Left;
 				}
 				else

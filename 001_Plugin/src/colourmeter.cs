@@ -2264,6 +2264,7 @@ namespace Plugin
 					// Split indexing or Convert.ToInt32.
 					string[] cpart=dr[1].ToString().Split(',');
 					meterback.BackColor=Color.FromArgb(Convert.ToInt32(cpart[0]),Convert.ToInt32(cpart[1]),Convert.ToInt32(cpart[2]));
+					b_mask.BackColor=meterback.BackColor;
 				}
 				else if ((dr[0].ToString())=="b_sec1")
 				{

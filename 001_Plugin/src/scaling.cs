@@ -295,11 +295,13 @@ namespace Plugin
 			b1_botscale2.BackColor = (Color)globalclass.globalvars[46];
 			b1_botscale3.BackColor = (Color)globalclass.globalvars[46];
 			b1_botscale4.BackColor = (Color)globalclass.globalvars[46];
+			b1_botscale5.BackColor = (Color)globalclass.globalvars[46];
 			b2_botscale.BackColor = (Color)globalclass.globalvars[46];
 			b2_botscale1.BackColor = (Color)globalclass.globalvars[46];
 			b2_botscale2.BackColor = (Color)globalclass.globalvars[46];
 			b2_botscale3.BackColor = (Color)globalclass.globalvars[46];
 			b2_botscale4.BackColor = (Color)globalclass.globalvars[46];
+			b2_botscale5.BackColor = (Color)globalclass.globalvars[46];
 
 			b1_unit.Text = globalclass.globalvars[49].ToString();
 			b1_minlabel.Text = globalclass.globalvars[50].ToString();
@@ -448,7 +450,7 @@ namespace Plugin
 					{
 						if(e.KeyChar == '.')
 						{
-							if(textvalue.IndexOf(".")>0)
+							if(textvalue.IndexOf(".")>-1)
 							{
 								e.Handled = true;
 							}
@@ -496,7 +498,7 @@ namespace Plugin
 			
 				
 			
-				if(textvalue.IndexOf(".")>0)
+				if(textvalue.IndexOf(".")>-1)
 				{
 					string [] temparray = textvalue.Split(new Char[]{'.'});
 
@@ -549,7 +551,7 @@ namespace Plugin
 				{
 					if(e.KeyChar == '.')
 					{
-						if(textvalue.IndexOf(".")>0)
+						if(textvalue.IndexOf(".")>-1)
 						{
 							e.Handled = true;
 						}

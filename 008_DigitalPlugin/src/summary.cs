@@ -272,8 +272,8 @@ namespace DigitalPlugin
 
         }
         /// <summary>
-        /// Returns the text before the last backslash, e.g. "C:\a\b.cfg" gives "C:\a". It returns
-        /// "" for null, for empty text, or when there is no backslash after index 0.
+        /// Returns the text before the last '\' or '/', e.g. "C:\a\b.cfg" gives "C:\a". It returns
+        /// "" for null, for empty text, or when there is no '\' or '/' after index 0.
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -289,7 +289,7 @@ namespace DigitalPlugin
             for (i = 1; i < strin.Length; i++)
             {
                 hold = strin.Substring(i, 1);
-                if (hold == @"\")
+                if (hold == @"\" || hold == "/")
                 {
                     hold2 = strin.Substring(0, i);
                 }

@@ -705,8 +705,8 @@ namespace Plugin
                         // Check if its a dot
                         if (e.KeyChar == 46)
                         {
-                            // If it's not the first 
-                            if (textboxvalue.IndexOf(".") > 0)
+                            // If there is a dot already
+                            if (textboxvalue.IndexOf(".") > -1)
                             {
                                 e.Handled = true;
                             }

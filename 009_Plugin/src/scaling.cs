@@ -226,7 +226,7 @@ namespace Plugin
 			string[] cutup;
 			if (e.KeyChar >= 0x30 && e.KeyChar <= 0x39)
 			{
-				if (curtxt.IndexOf(".") > 0)
+				if (curtxt.IndexOf(".") > -1)
 				{
 					cutup = curtxt.Split(('.'));
 					if (cursellen > 0)
@@ -280,7 +280,7 @@ namespace Plugin
 				{
 					if (e.KeyChar == '.')
 					{
-						if (curtxt.IndexOf(".") > 0)
+						if (curtxt.IndexOf(".") > -1)
 						{
 							e.Handled = true;
 						}
@@ -308,7 +308,7 @@ namespace Plugin
 			TextBox curbox = (TextBox)sender;
 			int maxlen = 6;
 			
-			if (obnam == "d_value1" || obnam == "d_value2" || obnam == "maintext1" || obnam == "maintext2"   ) { maxlen = 4; }
+			if (obnam == "d_value1" || obnam == "d_value2" || obnam == "dt_meter1_1" || obnam == "dt_meter1_2"   ) { maxlen = 4; }
 
 			// Selected characters will be replaced, so they widen the limit. With "1234" fully
 			// selected in d_value1, a digit is still accepted.
@@ -365,7 +365,7 @@ namespace Plugin
 					{
 						if (e.KeyChar == '.')
 						{
-							if (curtxt.IndexOf(".") > 0)
+							if (curtxt.IndexOf(".") > -1)
 							{
 								e.Handled = true;
 							}

@@ -755,8 +755,8 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns the part of strin before its last backslash, e.g. "C:\cfg\a.cfg" gives "C:\cfg".
-        /// Returns "" for null or empty input, and also when no backslash appears after the first
+        /// Returns the part of strin before its last backslash or slash, e.g. "C:\cfg\a.cfg" gives "C:\cfg".
+        /// Returns "" for null or empty input, and also when neither appears after the first
         /// character.
         /// </summary>
         public string getfpath2(string strin)
@@ -775,7 +775,7 @@ namespace Plugin
                 do
                 {
                 res=strin.Substring(sp, 1);
-                if (res=="\\")
+                if (res=="\\" || res=="/")
                 {
                 remtext1=strin.Substring(0, sp);
                 }

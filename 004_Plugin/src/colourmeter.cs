@@ -141,12 +141,12 @@ namespace Plugin
                 b_botscale3.BackColor = ((Color)globalclass.globalvars[46]);
                 b_botscale4.BackColor = ((Color)globalclass.globalvars[46]);
                 b_botscale5.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale1.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale2.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale3.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale4.BackColor = ((Color)globalclass.globalvars[46]);
-                b_topscale5.BackColor = ((Color)globalclass.globalvars[46]);
+                b_topscale.BackColor = ((Color)globalclass.globalvars[47]);
+                b_topscale1.BackColor = ((Color)globalclass.globalvars[47]);
+                b_topscale2.BackColor = ((Color)globalclass.globalvars[47]);
+                b_topscale3.BackColor = ((Color)globalclass.globalvars[47]);
+                b_topscale4.BackColor = ((Color)globalclass.globalvars[47]);
+                b_topscale5.BackColor = ((Color)globalclass.globalvars[47]);
                 // The text labels' backgrounds follow the meter background so they blend with it.
                 meterback.BackColor = ((Color)globalclass.globalvars[48]);
                 b_minscale.BackColor = ((Color)globalclass.globalvars[48]);

@@ -301,8 +301,8 @@ namespace Plugin
         }
         
         /// <summary>
-        /// Returns the text before the last backslash, or "" when there is none or the input is
-        /// null or empty. For example, C:\a\b.cfg gives C:\a. The character at index 0 is never
+        /// Returns the text before the last backslash or slash, or "" when there is none or the input
+        /// is null or empty. For example, C:\a\b.cfg gives C:\a. The character at index 0 is never
         /// checked.
         /// </summary>
         public string getfpath2(string strin)
@@ -321,7 +321,7 @@ namespace Plugin
                 while (i < strin.Length)
                 {
                     newstr = strin.Substring(i, 1);
-                    if (newstr == "\\")
+                    if (newstr == "\\" || newstr == "/")
                     {
                         newstr2 = strin.Substring(0, i);
                     }
@@ -448,7 +448,7 @@ namespace Plugin
                 {
                     MessageBox.Show(sendresult, "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                if (donesomething.Text == "saved")
+                if (donesomething.Text != "saved")
                 {
                     donesomething.Text = "sent";
                     try

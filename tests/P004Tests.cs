@@ -161,10 +161,10 @@ namespace Tests
             string text = Encoding.ASCII.GetString(bytes);
             foreach (string line in new[] { "File_usr mine.cfg", "Cal1Hi 10 100%", "Cal1Lo 0 0%", "Label1 Volts", "Scale1_50 5", "B1col 0400 ", "K1col 0000", "B1_mkr ffff", "BLper 80", "Flash 30" })
                 Assert.Contains(line + (line.EndsWith(" ") ? "" : "\r\n"), text);
-            Assert.True(File.Exists(dir + "\\mine.bin"));
+            Assert.True(File.Exists(Path.Combine(dir, "mine.bin")));
 
             seen = Host.Dialogs(() => Host.Click(s, "program_off_Click", "program_off"));
-            Assert.StartsWith("Result: ", Assert.Single(seen));
+            Assert.Equal("Result: Sent to meter pack 1: mine.cfg, mine.bin", Assert.Single(seen));
             Assert.Equal("saved", done.Text);
             Assert.True(File.Exists(cfg));
 

@@ -216,13 +216,12 @@ namespace Tests
 
             Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, dir + "/meter.cfg");
             Assert.Equal(dir, globalclass.savepath);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(dir + "\\meter.bin"));
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(dir, "meter.bin")));
             Assert.False(File.Exists(dir + "\\meter.agd"));
             string text = File.ReadAllText(dir + "/meter.cfg");
             Assert.Contains("Cal1Hi 1.00 100%\r\nCal1Lo 9.50 0%\r\nLabel1", text);
             Assert.Contains("Flash 30\r\n", text);
             host.Close();
-            File.Delete(dir + "\\meter.bin");
             Directory.Delete(dir, true);
         }
 

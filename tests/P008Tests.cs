@@ -126,9 +126,12 @@ namespace Tests
             Assert.True(host.Visible);
 
             globalclass.savepath = NewDir();
+            string meter = Path.Combine(globalclass.temppath, "meter");
+            if (Directory.Exists(meter))
+                Directory.Delete(meter, true);
             seen = Host.Dialogs(() => Host.Click(page, "program_off_Click", "program_off"));
             Assert.Matches(@"^Result: Sent to meter pack 1: config\d{6}_\d{4}\.cfg, config\d{6}_\d{4}\.bin$", Assert.Single(seen));
-            Assert.Equal(2, Directory.GetFiles(Path.Combine(globalclass.temppath, "meter")).Length);
+            Assert.Equal(2, Directory.GetFiles(meter).Length);
             Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(globalclass.savepath), Path.GetFileName(globalclass.savepath) + "*"));
             Assert.Equal("", Host.Get<TextBox>(page, "savedfile").Text);
 
@@ -140,7 +143,7 @@ namespace Tests
             Assert.Equal(1024, bytes.Length);
             Assert.Contains("\r\nCal1Hi 10 20.0\r\nCal1Lo 2 4.0\r\n", text);
             Assert.Contains("\r\nD1col ffe0\r\nL2col ffff\r\nLabel1 Current\r\nL1col ffff\r\nK1col 001f\r\nBLper 100\r\nFlash 30\r\n", text);
-            Assert.Equal(153640, new FileInfo(dir + "\\m.bin").Length);
+            Assert.Equal(153640, new FileInfo(Path.Combine(dir, "m.bin")).Length);
 
             seen = Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff"));
             Assert.Empty(seen);

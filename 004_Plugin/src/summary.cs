@@ -230,13 +230,9 @@ namespace Plugin
                 // Seconds") writes "Flash 30".
                 filemade += "Flash " + (((int)PanelPilot.globalclass.globalvars[59] + 1)*10) + (char)13 + (char)10;
                 //replace spash in display part
-                string filenamesplash, dirpathsplash;
-                filenamesplash = PanelPilot.BM_Functions.getFilename(savedfile.Text);
-                filenamesplash = filenamesplash.ToLower().Replace(".cfg", ".bin");
-                dirpathsplash = getfpath2(savedfile.Text);
                 // The splash image is copied next to the saved file under the same name with .bin,
                 // replacing any file already there.
-                System.IO.File.Copy(PanelPilot.globalclass.temppath + "\\" + "splash.bin", dirpathsplash + "\\" + filenamesplash,true);
+                System.IO.File.Copy(PanelPilot.globalclass.temppath + "\\" + "splash.bin", System.IO.Path.ChangeExtension(savedfile.Text, ".bin"),true);
             }
             // Pads the text to at least 1024 characters; nothing here shortens it if it is longer.
             while (filemade.Length < 1024)

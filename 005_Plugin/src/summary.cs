@@ -680,10 +680,7 @@ namespace Plugin
                 // Splash index 0 to 4 becomes 10 to 50, matching the "1 Second" to "5 Seconds"
                 // entries in times.
                 settingstext += "Flash " + (((int)globalclass.globalvars[16]+1)*10) + '\r' + '\n';
-                string tempspl = BM_Functions.getFilename(savedfile.Text);
-                tempspl = tempspl.ToLower().Replace(".cfg", ".bin");
-                string tempsplpath = getfpath2(savedfile.Text);
-                System.IO.File.Copy(globalclass.temppath + "\\splash.bin", tempsplpath + "\\" + tempspl, true);
+                System.IO.File.Copy(globalclass.temppath + "\\splash.bin", Path.ChangeExtension(savedfile.Text, ".bin"), true);
             }
 
             // Pads with spaces to at least 1024 characters. Anything past 1024 bytes is cut off

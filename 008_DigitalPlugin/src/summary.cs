@@ -184,15 +184,9 @@ namespace DigitalPlugin
                 // The splash index runs 0 to 4, as in times. It is written as (index+1)*10, so "3
                 // Seconds" (index 2) becomes "Flash 30".
                 writestr = writestr + "Flash " + ((((int)globalclass.globalvars[12])+1)*10).ToString() + '\r' + '\n';
-                string filename = BM_Functions.getFilename(savedfile.Text);
-                // The name is lower-cased first, so ".CFG" is matched as well.
-                filename = filename.ToLower().Replace(".cfg", ".bin");
-
-                string path = getfpath2(savedfile.Text);
-
                 // The splash image sits next to the .cfg under the same name with a .bin
                 // extension. program_off_Click deletes it by that name.
-                File.Copy(globalclass.temppath + "\\splash.bin", path + "\\" + filename, true);
+                File.Copy(globalclass.temppath + "\\splash.bin", Path.ChangeExtension(savedfile.Text, ".bin"), true);
 
             }
 

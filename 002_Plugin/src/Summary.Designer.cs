@@ -381,6 +381,7 @@ namespace Plugin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "summary";
             this.Load += new System.EventHandler(this.summary_Load);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.save_on)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.program_on)).EndInit();

@@ -290,8 +290,8 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns everything before the last backslash, so "C:\a\b.cfg" gives "C:\a". Returns ""
-        /// for null, empty or a path with no backslash after its first character.
+        /// Returns everything before the last backslash or slash, so "C:\a\b.cfg" gives "C:\a".
+        /// Returns "" for null, empty or a path with neither after its first character.
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -308,7 +308,7 @@ namespace Plugin
             while (iii < strin.Length)
             {
                 aby = strin.Substring(iii, 1);
-                if (aby == "\\")
+                if (aby == "\\" || aby == "/")
                 {
                     bct = strin.Substring(0, iii);
                 }

@@ -160,8 +160,10 @@ namespace Plugin
 			// The power value and its unit always share a fore colour, whichever of the two is
 			// clicked.
 			if (lab == "label_power_value") {
+				savedefault(undocolours, label_power_sym.Name, false, label_power_sym, true);
 				label_power_sym.ForeColor = selcol.BackColor;
 			} else if (lab == "label_power_sym") {
+				savedefault(undocolours, label_power_value.Name, false, label_power_value, true);
 				label_power_value.ForeColor = selcol.BackColor;
 			}
 		}

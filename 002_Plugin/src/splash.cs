@@ -669,7 +669,7 @@ namespace Plugin
                     gdImage.Rotate(imageId, RotateFlipType.Rotate180FlipX);
                     gdImage.SaveAsBMP(imageId, globalclass.temppath + "\\splash_meter.bmp");
                     
-                    logo.ImageLocation = globalclass.temppath + "\\splash.bmp";
+                    logo.Load(globalclass.temppath + "\\splash.bmp");
 
                     // Any failure clears the preview. nextoff_Click treats a null ImageLocation as
                     // "no image", so it then blocks moving on.
@@ -915,7 +915,7 @@ namespace Plugin
                 newdoc = br.ReadBytes((int)numBytes);
                 int da = 54;
 
-                while (da < newdoc.Length - 1)
+                while (da < newdoc.Length)
                 {
                     inc = inc + 1;
                     newimg[inc] = newdoc[da];
@@ -1034,7 +1034,7 @@ namespace Plugin
                 {
                     usesplash.Checked = true;
                     // This relies on splash.bmp from an earlier import still being in temppath.
-                    logo.ImageLocation = globalclass.temppath + "\\splash.bmp";  
+                    logo.Load(globalclass.temppath + "\\splash.bmp");  
                     displayfor.SelectedIndex = g_displayfor;
                 }
 

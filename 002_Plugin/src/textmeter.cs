@@ -284,8 +284,8 @@ namespace Plugin
 				myImage = myRand.Next(10, 999);
 				try {
 					pic.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + myImage + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
-					// Stored relative to temppath, with a leading backslash.
-					PanelPilot.globalclass.meterimage = "\\panel" + myImage + ".bmp";
+					// Stored relative to temppath.
+					PanelPilot.globalclass.meterimage = "panel" + myImage + ".bmp";
 				}
 				catch (Exception ex) {
 					myErrVal += 1;

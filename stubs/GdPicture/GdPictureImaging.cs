@@ -19,7 +19,10 @@ namespace GdPicture
         {
         }
 
-        /// <summary>Loads jpg, bmp, png or gif into memory; the file is not kept open.</summary>
+        /// <summary>
+        /// Loads jpg, bmp (also the 16-bit bit-field BMP of splash.cs makebmp), png or gif into
+        /// memory; the file is not kept open.
+        /// </summary>
         public int CreateGdPictureImageFromFile(string path)
         {
             using (Image file = Image.FromFile(path))
@@ -86,8 +89,10 @@ namespace GdPicture
             replace(imageId, old.Clone(new Rectangle(0, 0, old.Width, old.Height), PixelFormat.Format24bppRgb));
         }
 
+        /// <summary>In place; on a 24-bit copy, as libgdiplus leaves a 32-bit image unflipped.</summary>
         public void Rotate(int imageId, RotateFlipType rotation)
         {
+            ConvertTo24BppRGB(imageId);
             images[imageId].RotateFlip(rotation);
         }
 

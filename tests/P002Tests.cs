@@ -189,7 +189,8 @@ namespace Tests
             string dir = Dir();
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" }, Host.Dialogs(() => Host.Click(sum, "label5_Click", "label5"), DialogResult.OK, Path.Combine(dir, "logo.cfg")));
             Assert.Equal(dir, globalclass.savepath);
-            Assert.Equal(File.ReadAllBytes(Temp("splash.bin")), File.ReadAllBytes(dir + "\\logo.bin"));
+            Assert.Equal(File.ReadAllBytes(Temp("splash.bin")), File.ReadAllBytes(Path.Combine(dir, "logo.bin")));
+            Assert.Equal(new[] { "Result: Sent to Digital Power Meter: logo.cfg, logo.bin" }, Host.Dialogs(() => Host.Click(sum, "program_off_Click", "program_off")));
             host.Close();
         }
 

@@ -219,13 +219,10 @@ namespace Plugin
                 // Stores the splash time in tenths of a second. Index 0..4 ("1 Second".."5
                 // Seconds") becomes 10..50, so index 2 writes "Flash 30".
                 filecont = filecont + "Flash " + (((int)PanelPilot.globalclass.globalvars[17] + 1) * 10) + '\r' + '\n';
-                string tempname = PanelPilot.BM_Functions.getFilename(savedfile.Text);
-                tempname = tempname.ToLower().Replace(".cfg", ".bin");
-                string tfp = getfpath2(savedfile.Text);
                 // The splash image is copied next to the .cfg under the same base name with a .bin
                 // extension. The upload handler deletes that .bin again after sending.
                 if(File.Exists(PanelPilot.globalclass.temppath + "\\splash.bin"))
-                    File.Copy(PanelPilot.globalclass.temppath + "\\splash.bin", tfp + "\\" + tempname, true);
+                    File.Copy(PanelPilot.globalclass.temppath + "\\splash.bin", Path.ChangeExtension(savedfile.Text, ".bin"), true);
             }
             // Pads the text to at least 1024 characters before the byte-level pass below.
             if (filecont.Length < 1024)

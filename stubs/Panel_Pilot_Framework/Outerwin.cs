@@ -70,6 +70,21 @@ namespace Panel_Pilot_Framework
             pages[index].Show();
         }
 
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            base.OnMdiChildActivate(e);
+            // Mono raises a page's Shown before its first paint (Windows paints it first): paint it now.
+            if (ActiveMdiChild != null)
+                paint(ActiveMdiChild);
+        }
+
+        static void paint(Control c)
+        {
+            c.Refresh();
+            foreach (Control child in c.Controls)
+                paint(child);
+        }
+
         public bool showNextForm()
         {
             if (current + 1 >= pages.Length)

@@ -1873,7 +1873,7 @@ namespace Plugin
 				else if (e.KeyChar == 46)
 				{
 				
-					if (sText.IndexOf(".") > 0)
+					if (sText.IndexOf(".") > -1)
 					{
 						e.Handled = true;
 					}
@@ -1921,7 +1921,7 @@ namespace Plugin
 			{
 				
 
-				if (sText.IndexOf(".") > 0)
+				if (sText.IndexOf(".") > -1)
 				{
 
 					splitStr = sText.Split('.');
@@ -1974,7 +1974,7 @@ namespace Plugin
 				else if (e.KeyChar == 46)
 				{
 				
-					if (sText.IndexOf(".") > 0)
+					if (sText.IndexOf(".") > -1)
 					{
 						e.Handled = true;
 					}

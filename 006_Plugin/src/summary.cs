@@ -355,7 +355,7 @@ namespace Plugin
 		}
 
 		/// <summary>
-		/// Returns the text before the last backslash, or "" if there is none. For example,
+		/// Returns the text before the last backslash or slash, or "" if there is none. For example,
 		/// "C:\a\b.cfg" gives "C:\a".
 		/// </summary>
 		public string getfpath2(string strin)
@@ -370,7 +370,7 @@ namespace Plugin
 			while ((l < strin.Length))
 			{
 				stra = strin.Substring(l, 1);
-				if ((stra == "\\"))
+				if ((stra == "\\") || (stra == "/"))
 				{
 					strb = strin.Substring(0, l);
 				}

@@ -220,8 +220,8 @@ namespace Tests
             Directory.CreateDirectory(dir);
             Host.Dialogs(() => Host.Click(sm, "label5_Click", "save_off"), DialogResult.OK, Path.Combine(dir, "out.cfg"));
             Assert.Contains("Flash 30\r\n", File.ReadAllText(Path.Combine(dir, "out.cfg")));
-            // The page writes the .bin as folder + "\\" + name, a plain file name under Mono.
-            Assert.True(File.Exists(dir + "\\out.bin"));
+            Assert.True(File.Exists(Path.Combine(dir, "out.bin")));
+            Assert.Equal(new[] { "Result: Sent to meter pack 1: out.cfg, out.bin" }, Host.Dialogs(() => Host.Click(sm, "program_off_Click", "program_off")));
             host.Close();
         }
 

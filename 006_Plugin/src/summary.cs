@@ -285,10 +285,7 @@ namespace Plugin
 							"\r\n")));
 				// The splash image is copied beside the config file under the same name, with .cfg
 				// replaced by .bin.
-				string s1 = BM_Functions.getFilename(this.savedfile.Text);
-				s1 = s1.ToLower().Replace(".cfg", ".bin");
-				string s2 = getfpath2(this.savedfile.Text);
-				System.IO.File.Copy((globalclass.temppath + "\\" + "splash.bin"), (s2 + "\\" + s1), true);
+				System.IO.File.Copy((globalclass.temppath + "\\" + "splash.bin"), System.IO.Path.ChangeExtension(this.savedfile.Text, ".bin"), true);
 			}
 			// Padding counts characters, not bytes. Text longer than 1024 characters is cut off by
 			// ReadBytes(1024) below.

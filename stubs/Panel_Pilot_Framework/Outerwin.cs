@@ -73,8 +73,10 @@ namespace Panel_Pilot_Framework
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
-            // Mono raises a page's Shown before its first paint (Windows paints it first): paint it now.
-            if (ActiveMdiChild != null)
+            // Mono raises a page's Shown before its first paint (Windows paints it first), and a
+            // new meter's page shapes its parts in that paint under actionFlag 1, which Shown
+            // clears: paint it now. (A re-opened page keeps flag 2 until it moves on.)
+            if (ActiveMdiChild != null && globalclass.actionFlag == 1)
                 paint(ActiveMdiChild);
         }
 

@@ -20,12 +20,6 @@ namespace Tests
             return Host.Start(Part, "001.state", flag, "colourmeter", "scaling");
         }
 
-        static int Argb(object page, string control, bool fore = false)
-        {
-            Control c = Host.Get<Control>(page, control);
-            return (fore ? c.ForeColor : c.BackColor).ToArgb();
-        }
-
         /// <summary>Colourmeter's Next, as the host joins the pages: scaling is shown.</summary>
         static scaling ToScaling(Outerwin host)
         {
@@ -62,14 +56,14 @@ namespace Tests
             var page = Host.Page<colourmeter>(host);
             int red = Color.Red.ToArgb();
             Host.Click(page, "col_Click", "col_F800");
-            Assert.Equal(red, Argb(page, "selcol"));
+            Assert.Equal(red, Host.Argb(page, "selcol"));
 
             Host.Click(page, "b_sec_Click", "b_sec5");
             Host.Call(page, "colourmeter_KeyDown", page, new KeyEventArgs(Keys.ShiftKey | Keys.Shift));
             Host.Click(page, "b_sec_Click", "b_sec10");
             Host.Call(page, "colourmeter_KeyUp", page, new KeyEventArgs(Keys.ShiftKey));
             for (int i = 4; i <= 11; i++)
-                Assert.Equal(i >= 5 && i <= 10, Argb(page, "b_sec" + i) == red);
+                Assert.Equal(i >= 5 && i <= 10, Host.Argb(page, "b_sec" + i) == red);
 
             foreach (string text in new[] { "b_minscale", "b_midscale", "b_maxscale", "b_unittext" })
                 Host.Click(page, "set_textcolour", text);
@@ -78,29 +72,29 @@ namespace Tests
             Host.Click(page, "col_Click", "col_0010");
             Host.Click(page, "set_backcolour", "meterback");
             foreach (string c in new[] { "b_minscale", "b_midscale", "b_maxscale", "b_unittext", "e_maintext" })
-                Assert.Equal(red, Argb(page, c, true));
+                Assert.Equal(red, Host.Argb(page, c, true));
             foreach (string c in new[] { "b_botscale", "b_botscale1", "b_botscale5" })
-                Assert.Equal(red, Argb(page, c));
-            int navy = Argb(page, "col_0010");
-            Assert.Equal(navy, Argb(page, "meterback"));
-            Assert.Equal(navy, Argb(page, "b_mask"));
+                Assert.Equal(red, Host.Argb(page, c));
+            int navy = Host.Argb(page, "col_0010");
+            Assert.Equal(navy, Host.Argb(page, "meterback"));
+            Assert.Equal(navy, Host.Argb(page, "b_mask"));
 
             Host.Click(page, "grad_off_Click", "grad_off");   // green (0,128,0) to red, steps (6,-3,0)
-            Assert.Equal(Color.FromArgb(120, 68, 0).ToArgb(), Argb(page, "b_sec21"));
-            Assert.Equal(Color.FromArgb(24, 116, 0).ToArgb(), Argb(page, "b_sec5"));
+            Assert.Equal(Color.FromArgb(120, 68, 0).ToArgb(), Host.Argb(page, "b_sec21"));
+            Assert.Equal(Color.FromArgb(24, 116, 0).ToArgb(), Host.Argb(page, "b_sec5"));
             Host.Click(page, "undo_off_Click", "undo_off");
-            Assert.Equal(red, Argb(page, "b_sec5"));
-            Assert.NotEqual(Color.FromArgb(120, 68, 0).ToArgb(), Argb(page, "b_sec21"));
+            Assert.Equal(red, Host.Argb(page, "b_sec5"));
+            Assert.NotEqual(Color.FromArgb(120, 68, 0).ToArgb(), Host.Argb(page, "b_sec21"));
 
             Host.Click(page, "reset_on_Click", "reset_on");
-            Assert.Equal(Color.Green.ToArgb(), Argb(page, "b_sec5"));
-            Assert.Equal(Color.Black.ToArgb(), Argb(page, "meterback"));
-            Assert.Equal(Color.White.ToArgb(), Argb(page, "b_unittext", true));
+            Assert.Equal(Color.Green.ToArgb(), Host.Argb(page, "b_sec5"));
+            Assert.Equal(Color.Black.ToArgb(), Host.Argb(page, "meterback"));
+            Assert.Equal(Color.White.ToArgb(), Host.Argb(page, "b_unittext", true));
 
             Assert.Empty(Host.Dialogs(() => ToScaling(host)));
             Assert.Same(Host.Page<scaling>(host), Host.Current(host));
             for (int i = 1; i < 42; i++)
-                Assert.Equal(Argb(page, "b_sec" + i), ((Color)globalclass.globalvars[i - 1]).ToArgb());
+                Assert.Equal(Host.Argb(page, "b_sec" + i), ((Color)globalclass.globalvars[i - 1]).ToArgb());
             Assert.Equal(Color.Black.ToArgb(), ((Color)globalclass.globalvars[48]).ToArgb());
             Assert.Equal(Color.White.ToArgb(), ((Color)globalclass.globalvars[46]).ToArgb());
             Assert.Matches(@"^panel\d+\.bmp$", globalclass.meterimage);
@@ -117,10 +111,10 @@ namespace Tests
             Host.Click(page, "col_Click", "col_FFE0");
             Host.Click(page, "set_backcolour", "meterback");
             Host.Click(page, "undo_off_Click", "undo_off");
-            Assert.Equal(Color.Black.ToArgb(), Argb(page, "b_mask"));
+            Assert.Equal(Color.Black.ToArgb(), Host.Argb(page, "b_mask"));
             Host.Click(page, "set_backcolour", "meterback");
             Host.Click(page, "reset_on_Click", "reset_on");
-            Assert.Equal(Color.Black.ToArgb(), Argb(page, "b_mask"));
+            Assert.Equal(Color.Black.ToArgb(), Host.Argb(page, "b_mask"));
             host.Close();
         }
 
@@ -219,9 +213,9 @@ namespace Tests
             var colours = Host.Page<colourmeter>(host);
             var page = Host.Page<scaling>(host);
             Assert.Same(page, Host.Current(host));
-            Assert.Equal(Color.FromArgb(0, 128, 255).ToArgb(), Argb(colours, "b_sec1"));
-            Assert.Equal(Color.FromArgb(255, 0, 255).ToArgb(), Argb(colours, "b_sec41"));
-            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Argb(colours, "meterback"));
+            Assert.Equal(Color.FromArgb(0, 128, 255).ToArgb(), Host.Argb(colours, "b_sec1"));
+            Assert.Equal(Color.FromArgb(255, 0, 255).ToArgb(), Host.Argb(colours, "b_sec41"));
+            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Host.Argb(colours, "meterback"));
             Assert.True(File.Exists(globalclass.temppath + "\\" + globalclass.meterimage));
 
             Assert.Equal("5.00", Host.Get<TextBox>(page, "b_voltage1").Text);
@@ -232,7 +226,7 @@ namespace Tests
             int scale = Color.FromArgb(192, 192, 192).ToArgb();
             foreach (string bar in new[] { "b1_botscale", "b2_botscale" })
                 for (int i = 1; i <= 5; i++)
-                    Assert.Equal(scale, Argb(page, bar + i));
+                    Assert.Equal(scale, Host.Argb(page, bar + i));
             host.Close();
         }
     }

@@ -28,17 +28,10 @@ namespace Tests
             Host.Pump(300);
         }
 
-        static string Dir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "p002-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         /// <summary>A picture of the given size: one colour, its bottom-right pixel white.</summary>
         static string Picture(int width, int height, Color colour, ImageFormat format, string name)
         {
-            string path = Path.Combine(Dir(), name);
+            string path = Path.Combine(Host.NewDir(), name);
             using (Bitmap b = new Bitmap(width, height))
             {
                 using (Graphics g = Graphics.FromImage(b))
@@ -186,7 +179,7 @@ namespace Tests
             Assert.Equal(4, globalclass.globalvars[17]);
             Assert.Equal("Yes - 5 Seconds", Host.Get<Label>(sum, "splashon").Text);
 
-            string dir = Dir();
+            string dir = Host.NewDir();
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" }, Host.Dialogs(() => Host.Click(sum, "label5_Click", "label5"), DialogResult.OK, Path.Combine(dir, "logo.cfg")));
             Assert.Equal(dir, globalclass.savepath);
             Assert.Equal(File.ReadAllBytes(Temp("splash.bin")), File.ReadAllBytes(Path.Combine(dir, "logo.bin")));
@@ -213,7 +206,7 @@ namespace Tests
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff"), DialogResult.Cancel));
             Assert.True(host.Visible);
 
-            string cfg = Path.Combine(Dir(), "meter.cfg");
+            string cfg = Path.Combine(Host.NewDir(), "meter.cfg");
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" }, Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, cfg));
             byte[] saved = File.ReadAllBytes(cfg);
             Assert.Equal(1024, saved.Length);

@@ -20,12 +20,6 @@ namespace Tests
             return Host.Start(typeof(colourmeter).Assembly, "004.state", flag, "colourmeter", "units", "summary");
         }
 
-        static int Argb(object page, string control, bool fore = false)
-        {
-            Control c = Host.Get<Control>(page, control);
-            return (fore ? c.ForeColor : c.BackColor).ToArgb();
-        }
-
         /// <summary>Goes from colourmeter through units to summary with Next.</summary>
         static summary ToSummary(Outerwin host)
         {
@@ -48,31 +42,31 @@ namespace Tests
             Host.Click(cm, "b_sec_Click", "b_sec5");
             Host.Call(cm, "colourmeter_KeyUp", cm, new KeyEventArgs(Keys.ShiftKey));
             Host.Click(cm, "b_sec_Click", "b_sec20");
-            Assert.All(Enumerable.Range(5, 8).Append(20), i => Assert.Equal(red, Argb(cm, "b_sec" + i)));
-            Assert.Equal(green, Argb(cm, "b_sec4"));
-            Assert.Equal(green, Argb(cm, "b_sec13"));
+            Assert.All(Enumerable.Range(5, 8).Append(20), i => Assert.Equal(red, Host.Argb(cm, "b_sec" + i)));
+            Assert.Equal(green, Host.Argb(cm, "b_sec4"));
+            Assert.Equal(green, Host.Argb(cm, "b_sec13"));
 
             Host.Click(cm, "col_Click", "col_0008");
             Host.Click(cm, "set_backcolour", "meterback");
-            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Argb(cm, "b_mask"));
+            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Host.Argb(cm, "b_mask"));
             foreach (string t in new[] { "b_minscale", "b_midscale", "b_maxscale", "b_unittext" })
                 Host.Click(cm, "set_textcolour", t);
             Host.Click(cm, "b_botscale_Click", "b_topscale3");
             foreach (string s in new[] { "b_botscale", "b_topscale5" })
-                Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Argb(cm, s));
+                Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Host.Argb(cm, s));
 
             Host.Click(cm, "col_Click", "col_0000");
             Host.Click(cm, "b_sec_Click", "b_sec1");
             Host.Click(cm, "col_Click", "col_FFFF");
             Host.Click(cm, "b_sec_Click", "b_sec41");
             Host.Click(cm, "grad_off_Click", "grad_off");
-            Assert.Equal(Color.FromArgb(6, 6, 6).ToArgb(), Argb(cm, "b_sec2"));
-            Assert.Equal(Color.FromArgb(234, 234, 234).ToArgb(), Argb(cm, "b_sec40"));
+            Assert.Equal(Color.FromArgb(6, 6, 6).ToArgb(), Host.Argb(cm, "b_sec2"));
+            Assert.Equal(Color.FromArgb(234, 234, 234).ToArgb(), Host.Argb(cm, "b_sec40"));
             Host.Click(cm, "undo_off_Click", "undo_off");
-            Assert.Equal(green, Argb(cm, "b_sec2"));
+            Assert.Equal(green, Host.Argb(cm, "b_sec2"));
             Host.Click(cm, "reset_on_Click", "reset_on");
-            Assert.Equal(green, Argb(cm, "b_sec5"));
-            Assert.Equal(Color.Black.ToArgb(), Argb(cm, "meterback"));
+            Assert.Equal(green, Host.Argb(cm, "b_sec5"));
+            Assert.Equal(Color.Black.ToArgb(), Host.Argb(cm, "meterback"));
 
             Host.Click(cm, "col_Click", "col_FC00");
             Host.Click(cm, "b_sec_Click", "b_sec41");
@@ -180,11 +174,11 @@ namespace Tests
             Host.Pump(2500);
             var s = Assert.IsType<summary>(Host.Current(host));
             var cm = Host.Page<colourmeter>(host);
-            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Argb(cm, "b_topscale"));
-            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Argb(cm, "b_topscale5"));
-            Assert.Equal(Color.White.ToArgb(), Argb(cm, "b_botscale5"));
-            Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), Argb(cm, "b_sec41"));
-            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Argb(cm, "meterback"));
+            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Host.Argb(cm, "b_topscale"));
+            Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), Host.Argb(cm, "b_topscale5"));
+            Assert.Equal(Color.White.ToArgb(), Host.Argb(cm, "b_botscale5"));
+            Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), Host.Argb(cm, "b_sec41"));
+            Assert.Equal(Color.FromArgb(0, 0, 64).ToArgb(), Host.Argb(cm, "meterback"));
             Assert.Equal("Yes - 3 Seconds", Host.Get<Label>(s, "splashon").Text);
             Assert.Equal("0% deflection @ 0V d.c." + System.Environment.NewLine + "100% deflection @ 10V d.c.", Host.Get<Label>(s, "scalesumm").Text);
             Assert.True(File.Exists(globalclass.temppath + "\\" + globalclass.meterimage));

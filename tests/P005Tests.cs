@@ -20,13 +20,6 @@ namespace Tests
             return Host.Start(Part, "005.state", flag, "colourmeter", "scaling", "summary");
         }
 
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "p005-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         /// <summary>Next on colourmeter and scaling, as a user with the stored values.</summary>
         static summary ToSummary(Panel_Pilot_Framework.Outerwin host)
         {
@@ -148,7 +141,7 @@ namespace Tests
         [Fact]
         public void Summary_warns_on_finish_saves_the_cfg_and_sends_it()
         {
-            string dir = NewDir();
+            string dir = Host.NewDir();
             var host = Start(1);
             var colours = Host.Page<colourmeter>(host);
             Host.Click(colours, "col_Click", "col_FFE0");
@@ -184,7 +177,7 @@ namespace Tests
         [Fact]
         public void Upload_without_a_save_sends_a_temporary_cfg_and_removes_it()
         {
-            string dir = NewDir();
+            string dir = Host.NewDir();
             var host = Start(1);
             var page = ToSummary(host);
             globalclass.savepath = dir;
@@ -205,7 +198,7 @@ namespace Tests
         public void Save_from_dialog_keeps_its_folder_and_writes_the_splash_beside()
         {
             // A dialog path under Mono uses '/': getfpath2 must split there too.
-            string dir = NewDir();
+            string dir = Host.NewDir();
             var host = Start(1);
             globalclass.globalvars[12] = 9;
             globalclass.globalvars[13] = 1;

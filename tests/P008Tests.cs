@@ -14,13 +14,6 @@ namespace Tests
     {
         static readonly string[] Pages = { "colourmeter", "units", "summary" };
 
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "p008-" + Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         [Fact]
         public void Colourmeter_recolours_undoes_resets_and_stores_colours()
         {
@@ -125,7 +118,7 @@ namespace Tests
             Assert.StartsWith("Are you sure?: You have not saved", Assert.Single(seen));
             Assert.True(host.Visible);
 
-            globalclass.savepath = NewDir();
+            globalclass.savepath = Host.NewDir();
             string meter = Path.Combine(globalclass.temppath, "meter");
             if (Directory.Exists(meter))
                 Directory.Delete(meter, true);
@@ -135,7 +128,7 @@ namespace Tests
             Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(globalclass.savepath), Path.GetFileName(globalclass.savepath) + "*"));
             Assert.Equal("", Host.Get<TextBox>(page, "savedfile").Text);
 
-            string dir = NewDir(), cfg = Path.Combine(dir, "m.cfg");
+            string dir = Host.NewDir(), cfg = Path.Combine(dir, "m.cfg");
             seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, cfg);
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
             byte[] bytes = File.ReadAllBytes(cfg);
@@ -173,7 +166,7 @@ namespace Tests
             Host.Click(Host.Page<units>(host), "nexton_Click", "nextoff");
             Host.Pump(300);
             var page = Host.Page<summary>(host);
-            string dir = NewDir(), cfg = Path.Combine(dir, "plain.cfg");
+            string dir = Host.NewDir(), cfg = Path.Combine(dir, "plain.cfg");
             var seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, cfg);
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
             Assert.Equal(dir, globalclass.savepath);

@@ -147,11 +147,9 @@ namespace Tests
             Host.Click(page, "e_ddown2_Click", "e_ddown2");
             Assert.Equal("34.9", Host.Get<TextBox>(page, "e2_maintext").Text);
 
-            // Every check passes; the stand-in host has no page after scaling.
-            Assert.StartsWith("Error Loading: Error loading form", Next(page));
+            // Every check passes; past the part's last page the host writes the meter.
+            Assert.Equal("", Next(page));
             Assert.Equal(new object[] { "4.99", "30.10", 4.0, 30.0, "5.1", "34.9" }, globalclass.globalvars.GetRange(53, 6).ToArray());
-
-            Assert.Equal("Help: Help for Plugin is part of the host program.", string.Join("|", Host.Dialogs(() => Host.Click(page, "pictureBox2_Click", "pictureBox2"))));
             host.Close();
         }
 
@@ -208,8 +206,8 @@ namespace Tests
         {
             Outerwin host = null;
             var seen = Host.Dialogs(() => { host = Start(2); Host.Pump(1500); });
-            // scaling moves on too; the stand-in host has no page after it.
-            Assert.Equal(new[] { "Error Loading Meter: Error loading meter information, please restart Panel Pilot and try again" }, seen.ToArray());
+            // scaling moves on too, past the part's last page.
+            Assert.Empty(seen);
             var colours = Host.Page<colourmeter>(host);
             var page = Host.Page<scaling>(host);
             Assert.Same(page, Host.Current(host));

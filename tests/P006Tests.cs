@@ -113,7 +113,7 @@ namespace Tests
             Host.Pump(300);
             Assert.IsType<colourmeter>(Host.Current(host));
             Assert.Equal(new object[] { "mA", "-5", "half", "20" }, globalclass.globalvars.GetRange(28, 4).ToArray());
-            Reach<units>(host);
+            u = Reach<units>(host);
             Host.Get<TextBox>(u, "c_maxscale").Text = "30";
             Reach<scaling>(host);
             Assert.Equal("30", globalclass.globalvars[31]);

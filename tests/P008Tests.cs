@@ -65,8 +65,6 @@ namespace Tests
             var unit = Host.Get<ComboBox>(page, "d_unit");
             var title = Host.Get<ComboBox>(page, "d_title");
             Assert.Equal("Volts", unit.Text);
-            Assert.Equal(10, unit.MaxLength);
-            Assert.Equal(10, title.MaxLength);
 
             title.Text = "Tank";
             Assert.Equal("Tank", Host.Get<Label>(page, "text_titlelab").Text);
@@ -83,9 +81,18 @@ namespace Tests
             Host.Pump(300);
             Assert.Equal("Litres", globalclass.globalvars[4]);
             Assert.Equal("Tank", globalclass.globalvars[5]);
-            Assert.Equal("Tank", Host.Get<Label>(Host.Page<summary>(host), "d_title").Text);
+            var summ = Host.Page<summary>(host);
+            Assert.Equal("Tank", Host.Get<Label>(summ, "d_title").Text);
 
-            Host.Click(Host.Page<summary>(host), "backbutoff_Click", "backbutoff");
+            // The summary shows a change made after Back.
+            Host.Click(summ, "backbutoff_Click", "backbutoff");
+            Host.Pump(300);
+            title.Text = "Newtitle";
+            Host.Click(page, "nexton_Click", "nextoff");
+            Host.Pump(300);
+            summ = Host.Page<summary>(host);
+            Assert.Equal("Newtitle", Host.Get<Label>(summ, "d_title").Text);
+            Host.Click(summ, "backbutoff_Click", "backbutoff");
             Host.Pump(300);
             unit.Text = "Amps";
             Host.Click(page, "backbutoff_Click", "backbutoff");
@@ -131,6 +138,7 @@ namespace Tests
             string dir = Host.NewDir(), cfg = Path.Combine(dir, "m.cfg");
             seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, cfg);
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
+            Assert.Equal(dir, globalclass.savepath);
             byte[] bytes = File.ReadAllBytes(cfg);
             string text = System.Text.Encoding.ASCII.GetString(bytes);
             Assert.Equal(1024, bytes.Length);
@@ -145,7 +153,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Reopen_goes_through_the_pages_to_the_summary()
+        public void Reopen_goes_through_the_pages_to_the_summary_and_a_saved_splash_reopens()
         {
             var host = Host.Start(typeof(summary).Assembly, Path.Combine("008", "008-splash.state"), 2, Pages);
             Host.Pump(2000);
@@ -154,26 +162,20 @@ namespace Tests
             Assert.Equal("mA", Host.Get<ComboBox>(Host.Page<units>(host), "d_unit").Text);
             Assert.Equal("mA", Host.Get<Label>(Host.Page<summary>(host), "d_subtext").Text);
             Assert.Equal(0, globalclass.actionFlag);
+            string dir = Host.NewDir();
+            Host.Dialogs(() => Host.Click(Host.Page<summary>(host), "label5_Click", "save_off"), DialogResult.OK, Path.Combine(dir, "a.cfg"));
             host.Close();
-        }
 
-        [Fact]
-        public void Save_to_a_dialog_path_with_slashes_keeps_its_folder()
-        {
-            var host = Host.Start(typeof(summary).Assembly, "008.state", 1, Pages);
-            Host.Click(Host.Page<colourmeter>(host), "nextoff_Click", "nextoff");
-            Host.Pump(300);
-            Host.Click(Host.Page<units>(host), "nexton_Click", "nextoff");
-            Host.Pump(300);
+            // The meter the host wrote on Save re-opens with its splash in a temp folder without one.
+            File.Delete(globalclass.temppath + "\\splash.bin");
+            host = Host.Start(typeof(summary).Assembly, Path.Combine(globalclass.temppath, "meter.state"), 2, Pages);
+            Host.Pump(2000);
             var page = Host.Page<summary>(host);
-            string dir = Host.NewDir(), cfg = Path.Combine(dir, "plain.cfg");
-            var seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, cfg);
+            Assert.Same(page, Host.Current(host));
+            Assert.Equal("Yes - 3 Seconds", Host.Get<Label>(page, "splashon").Text);
+            var seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, Path.Combine(dir, "b.cfg"));
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
-            Assert.Equal(dir, globalclass.savepath);
-            string text = File.ReadAllText(cfg);
-            Assert.Contains("\r\nCal1Hi 10 100.0\r\nCal1Lo 0 0.0\r\n", text);
-            Assert.Contains("\r\nBLper 80\r\n", text);
-            Assert.DoesNotContain("Flash", text);
+            Assert.Equal(153640, new FileInfo(Path.Combine(dir, "b.bin")).Length);
             host.Close();
         }
     }

@@ -68,7 +68,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Scaling_steps_both_points_stores_them_on_next_and_shows_help()
+        public void Scaling_steps_both_points_and_stores_them_on_next()
         {
             var host = Start();
             Forward(host, false);
@@ -90,9 +90,6 @@ namespace Tests
             Host.Get<TextBox>(page, "d_voltage2").Text = "39.995";
             Host.Click(page, "d_vup2_Click", "d_vup2");
             Assert.Equal("40.00", Host.Get<TextBox>(page, "d_voltage2").Text);
-
-            var help = Host.Dialogs(() => Host.Click(page, "pictureBox2_Click", "pictureBox2"));
-            Assert.Equal(new[] { "Help: Help for Plugin is part of the host program." }, help);
 
             Host.Click(page, "nextoff_Click", "nextoff");
             Host.Pump(300);

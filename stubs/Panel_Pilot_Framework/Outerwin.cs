@@ -60,14 +60,32 @@ namespace Panel_Pilot_Framework
 
         void showpage(int index)
         {
-            if (current >= 0)
+            // Back closes the page it leaves; the pages' Back handlers store their entries, and Next
+            // makes the page anew from them.
+            if (current > index)
+            {
+                pages[current].Close();
+                pages[current] = null;
+            }
+            else if (current >= 0)
                 pages[current].Hide();
             current = index;
-            if (pages[index] == null)
+            bool shownbefore = pages[index] != null;
+            if (!shownbefore)
                 pages[index] = (Form)Activator.CreateInstance(pagetypes[index]);
             pages[index].MdiParent = this;
             pages[index].Location = Point.Empty;
+            // As the host's wizard, a page shown again by Back raises its Load and its Shown again.
+            if (shownbefore)
+                raise(pages[index], "OnLoad");
             pages[index].Show();
+            if (shownbefore)
+                raise(pages[index], "OnShown");
+        }
+
+        static void raise(Form page, string method)
+        {
+            typeof(Form).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { EventArgs.Empty });
         }
 
         protected override void OnMdiChildActivate(EventArgs e)
@@ -87,10 +105,18 @@ namespace Panel_Pilot_Framework
                 paint(child);
         }
 
+        /// <summary>
+        /// Past the part's last page the stand-in stands for the pages of the larger program that
+        /// follow: it writes the meter with saveconfig and the last page stays shown.
+        /// </summary>
         public bool showNextForm()
         {
             if (current + 1 >= pages.Length)
-                return false;
+            {
+                globalclass.actionFlag = 0;
+                saveconfig();
+                return true;
+            }
             if (globalclass.actionFlag != 2)
                 globalclass.actionFlag = 1;
             showpage(current + 1);
@@ -142,7 +168,7 @@ namespace Panel_Pilot_Framework
             return "Sent to " + meterName + ": " + string.Join(", ", files.Select(BM_Functions.getFilename));
         }
 
-        /// <summary>Writes the meter as it stands to temppath/meter.state, the meter image beside it.</summary>
+        /// <summary>Writes the meter as it stands to temppath/meter.state, the meter image and splash files beside it.</summary>
         public void saveconfig()
         {
             using (StreamWriter w = new StreamWriter(Path.Combine(globalclass.temppath, "meter.state")))
@@ -153,6 +179,13 @@ namespace Panel_Pilot_Framework
                     string image = globalclass.temppath + "\\" + globalclass.meterimage;
                     if (File.Exists(image))
                         File.Copy(image, Path.Combine(globalclass.temppath, globalclass.meterimage), true);
+                }
+                foreach (string name in new[] { "splash.bin", "splash.bmp" })
+                {
+                    if (!File.Exists(globalclass.temppath + "\\" + name))
+                        continue;
+                    File.Copy(globalclass.temppath + "\\" + name, Path.Combine(globalclass.temppath, name), true);
+                    w.WriteLine("file " + name);
                 }
                 w.WriteLine("savepath " + globalclass.savepath);
                 w.WriteLine("splashpath " + globalclass.splashpath);
@@ -203,11 +236,6 @@ namespace Panel_Pilot_Framework
         static void Main(string[] args)
         {
             // Panel_Pilot_Framework.exe <plug-in assembly> [--state FILE] [--flag N] <page> [<page>...]
-            if (args.Length < 2)
-            {
-                Console.Error.WriteLine("usage: Panel_Pilot_Framework.exe <plug-in assembly> [--state FILE] [--flag N] <page> [<page>...]");
-                Environment.Exit(2);
-            }
             string state = null;
             int flag = 1;
             ArrayList names = new ArrayList();
@@ -216,6 +244,11 @@ namespace Panel_Pilot_Framework
                 if (args[i] == "--state") state = args[++i];
                 else if (args[i] == "--flag") flag = int.Parse(args[++i]);
                 else names.Add(args[i]);
+            }
+            if (names.Count == 0)
+            {
+                Console.Error.WriteLine("usage: Panel_Pilot_Framework.exe <plug-in assembly> [--state FILE] [--flag N] <page> [<page>...]");
+                Environment.Exit(2);
             }
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);

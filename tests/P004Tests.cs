@@ -67,6 +67,7 @@ namespace Tests
             Host.Click(cm, "reset_on_Click", "reset_on");
             Assert.Equal(green, Host.Argb(cm, "b_sec5"));
             Assert.Equal(Color.Black.ToArgb(), Host.Argb(cm, "meterback"));
+            Assert.Equal(Color.Black.ToArgb(), Host.Argb(cm, "b_mask"));
 
             Host.Click(cm, "col_Click", "col_FC00");
             Host.Click(cm, "b_sec_Click", "b_sec41");

@@ -100,6 +100,9 @@ namespace Tests
             Assert.True(Host.Key(page, "textBox_KeyPress", v1, '\b'));
             v1.SelectionStart = 0;
             Assert.True(Host.Key(page, "textBox_KeyPress", v1, '1'));
+            v1.Text = ".12";
+            v1.SelectionStart = 3;
+            Assert.False(Host.Key(page, "textBox_KeyPress", v1, '3'));
 
             v1.Text = "1.00";
             Host.Click(page, "d_vup1_Click", "d_vup1");

@@ -46,7 +46,12 @@ namespace Tests
             Host.Click(cm, "col_Click", "col_F800");
             Color red = Back(cm, "selcol");
             Assert.Equal(Back(cm, "col_F800"), red);
-            Host.Click(cm, "sec_Click", "sec5");
+            Host.Click(cm, "sec_Click", "sec3");
+            Host.Call(cm, "colourmeter_KeyDown", cm, new KeyEventArgs(Keys.ShiftKey | Keys.Shift));
+            Host.Click(cm, "sec_Click", "sec8");
+            Host.Call(cm, "colourmeter_KeyUp", cm, new KeyEventArgs(Keys.ShiftKey));
+            for (int i = 2; i <= 9; i++)
+                Assert.Equal(i >= 3 && i <= 8, Back(cm, "sec" + i) == red);
             Host.Click(cm, "pointer_Click", "pointer");
             foreach (string label in new[] { "c_minscale", "c_midscale", "c_maxscale" })
                 Host.Click(cm, "scale_Click", label);
@@ -70,6 +75,10 @@ namespace Tests
             Assert.Equal(s1.R + 10 * ((s21.R - s1.R) / 21), Back(cm, "sec11").R);
             Host.Click(cm, "reset_on_Click", "reset_on");
             Assert.Equal(sec5.ToArgb(), Back(cm, "sec5").ToArgb());
+            Host.Click(cm, "col_Click", "col_FFFF");
+            Host.Click(cm, "meterback_Click", "meterback");
+            Assert.Equal(new[] { "Invalid Colours: The pointer and background colour cannot be the same" },
+                Host.Dialogs(() => Host.Click(cm, "nextoff_Click", "nextoff")));
 
             Host.Click(cm, "col_Click", "col_FFE0");
             Host.Click(cm, "pointer_Click", "pointer");

@@ -393,6 +393,7 @@ namespace Plugin
                 {
                     string[] tstr = dr[1].ToString().Split(',');
                     meterback.BackColor = Color.FromArgb(System.Convert.ToInt32(tstr[0]), System.Convert.ToInt32(tstr[1]), System.Convert.ToInt32(tstr[2]));
+                    b_mask.BackColor = meterback.BackColor;
                 }
                 else if (dr[0].ToString() == "b_sec1")
                 {

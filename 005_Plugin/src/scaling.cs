@@ -212,7 +212,7 @@ namespace Plugin
             // the point is refused and one before it is accepted.
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
-                if (entry.IndexOf(".") > 0)
+                if (entry.IndexOf(".") > -1)
                 {
                     dectest = entry.Split('.');
 
@@ -368,7 +368,7 @@ namespace Plugin
                 }
                 else if (e.KeyChar == '.')
                 {
-                    if (entry.IndexOf(".") > 0)
+                    if (entry.IndexOf(".") > -1)
                     {
                         e.Handled = true;
                     }

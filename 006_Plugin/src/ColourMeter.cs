@@ -250,9 +250,7 @@ namespace Plugin {
 		}
 
 		private void nextoff_Click(System.Object sender, System.EventArgs e) {
-			// Color equality compares how the colour was made as well as its ARGB value. A named
-			// colour and an ARGB colour of the same value therefore do not match here.
-			if (pointer.BackColor == meterback.BackColor) {
+			if (pointer.BackColor.ToArgb() == meterback.BackColor.ToArgb()) {
 				MessageBox.Show("The pointer and background colour cannot be the same", "Invalid Colours", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			} else {
 				//If this is a new addition then we need to save these values as a global so 
@@ -984,6 +982,19 @@ namespace Plugin {
 			meterback.BackColor = selcol.BackColor;
 			// Background and mask change together, the same way resetcolours keeps them equal.
 			c_mask.BackColor = selcol.BackColor;
+		}
+
+		private void colourmeter_KeyDown(object sender, KeyEventArgs e) {
+			if ((e.Modifiers & Keys.Shift) == Keys.Shift) {
+				shiftkeydown = true;
+			}
+		}
+
+		private void colourmeter_KeyUp(object sender, KeyEventArgs e) {
+			//16 - SHIFT KEY
+			if (e.KeyValue==16) {
+				shiftkeydown = false;
+			}
 		}
 
 		private void c_maintext_Click(object sender, EventArgs e) {
@@ -2399,6 +2410,8 @@ namespace Plugin {
 			this.Load += new EventHandler(colourmeter_Load);
 			this.Shown += new EventHandler(colourmeter_Shown);
 			this.Paint += new PaintEventHandler(colourmeter_Paint);
+			this.KeyDown += new KeyEventHandler(colourmeter_KeyDown);
+			this.KeyUp += new KeyEventHandler(colourmeter_KeyUp);
 			((System.ComponentModel.ISupportInitialize) canceloff).EndInit();
 			((System.ComponentModel.ISupportInitialize) cancelon).EndInit();
 			((System.ComponentModel.ISupportInitialize) backbutoff).EndInit();

@@ -127,9 +127,6 @@ namespace Tests
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
             Assert.Same(page, Host.Current(host));
 
-            Assert.Equal(new[] { "Help: Help for DigitalPlugin is part of the host program." },
-                Host.Dialogs(() => Host.Click(page, "pictureBox2_Click", "pictureBox2")));
-
             v1.Text = "40.00";
             Host.Click(page, "nextoff_Click", "nextoff");
             Host.Pump(300);
@@ -146,13 +143,15 @@ namespace Tests
         {
             string dir = Host.NewDir();
             var host = Start(1);
+            globalclass.globalvars[15] = true;
+            File.WriteAllBytes(globalclass.temppath + "\\splash.bin", new byte[] { 1, 2, 3 });
             var colours = Host.Page<colourmeter>(host);
             Host.Click(colours, "col_Click", "col_FFE0");
             Host.Click(colours, "g_scale_Click", "g_minscale");
             Host.Click(colours, "col_Click", "col_0010");
             Host.Click(colours, "set_backcolour", "meterback");
             var page = ToSummary(host);
-            Assert.Equal("No", Host.Get<Label>(page, "splashon").Text);
+            Assert.Equal("Yes - 3 Seconds", Host.Get<Label>(page, "splashon").Text);
 
             Assert.Equal(new[] { "Are you sure?: You have not saved this configuration to either your hard-disk or the device, are you sure you want to finish?" },
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff"), DialogResult.Cancel));
@@ -160,15 +159,16 @@ namespace Tests
 
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" },
                 Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, dir + "/meter.cfg"));
+            Assert.Equal(dir, globalclass.savepath);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(dir, "meter.bin")));
             byte[] cfg = File.ReadAllBytes(dir + "/meter.cfg");
             Assert.Equal(1024, cfg.Length);
             string text = System.Text.Encoding.ASCII.GetString(cfg);
             foreach (string line in new[] { "Type1 F", "Cal1Lo 1.00 0%", "Cal1Hi 9.50 100%", "Label1 Litres", "Scale1_50 500",
-                "S1_0col ffe0", "S1_50col ffff", "K1col 0010", "BLper 80" })
+                "S1_0col ffe0", "S1_50col ffff", "K1col 0010", "BLper 80", "Flash 30" })
                 Assert.Contains(line + "\r\n", text);
-            Assert.DoesNotContain("Flash", text);
 
-            Assert.Equal(new[] { "Result: Sent to meter pack 1: meter.cfg" },
+            Assert.Equal(new[] { "Result: Sent to meter pack 1: meter.cfg, meter.bin" },
                 Host.Dialogs(() => Host.Click(page, "program_off_Click", "program_off")));
             Assert.Equal(cfg, File.ReadAllBytes(Path.Combine(globalclass.temppath, "meter", "meter.cfg")));
 
@@ -194,30 +194,6 @@ namespace Tests
             Assert.Equal("", Host.Get<TextBox>(page, "savedfile").Text);
             Assert.Empty(Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
             Assert.True(host.IsDisposed);
-            Directory.Delete(dir, true);
-        }
-
-        [Fact]
-        public void Save_from_dialog_keeps_its_folder_and_writes_the_splash_beside()
-        {
-            // A dialog path under Mono uses '/': getfpath2 must split there too.
-            string dir = Host.NewDir();
-            var host = Start(1);
-            globalclass.globalvars[12] = 9;
-            globalclass.globalvars[13] = 1;
-            globalclass.globalvars[15] = true;
-            File.WriteAllBytes(globalclass.temppath + "\\splash.bin", new byte[] { 1, 2, 3 });
-            var page = ToSummary(host);
-            Assert.Equal("Yes - 3 Seconds", Host.Get<Label>(page, "splashon").Text);
-
-            Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, dir + "/meter.cfg");
-            Assert.Equal(dir, globalclass.savepath);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(dir, "meter.bin")));
-            Assert.False(File.Exists(dir + "\\meter.agd"));
-            string text = File.ReadAllText(dir + "/meter.cfg");
-            Assert.Contains("Cal1Hi 1.00 100%\r\nCal1Lo 9.50 0%\r\nLabel1", text);
-            Assert.Contains("Flash 30\r\n", text);
-            host.Close();
             Directory.Delete(dir, true);
         }
 

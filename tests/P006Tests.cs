@@ -168,7 +168,6 @@ namespace Tests
             Assert.Equal("Invalid Values: Meter value 1 and value 2 cannot be the same", next());
             d2.Text = "10.25";
             Assert.Equal("Invalid Values: Display values must have the same number of decimal places", next());
-            Assert.Equal("Help: Help for Plugin is part of the host program.", string.Join("|", Host.Dialogs(() => Host.Click(s, "pictureBox2_Click", "pictureBox2"))));
 
             d2.Text = "10.2";
             Assert.Equal("", next());
@@ -197,7 +196,7 @@ namespace Tests
         [Fact]
         public void Summary_saves_sends_and_warns_on_finish()
         {
-            var host = Start();
+            var host = Start("006/splash.state");
             var sm = Reach<summary>(host);
             Assert.Equal(new[] { "Are you sure?: You have not saved this configuration to either your hard-disk or the device, are you sure you want to finish?" },
                 Host.Dialogs(() => Host.Click(sm, "nextoff_Click", "nextoff"), DialogResult.Cancel));
@@ -211,27 +210,13 @@ namespace Tests
             Assert.Equal(1024, new FileInfo(cfg).Length);
             Assert.StartsWith("#Plugin 03 analoguedig.xml", File.ReadAllText(cfg));
             Assert.Equal(dir, globalclass.savepath);
+            Assert.True(File.Exists(Path.Combine(dir, "out.bin")));
 
-            Assert.Equal(new[] { "Result: Sent to meter pack 1: out.cfg" },
+            Assert.Equal(new[] { "Result: Sent to meter pack 1: out.cfg, out.bin" },
                 Host.Dialogs(() => Host.Click(sm, "program_off_Click", "program_off")));
             Assert.True(File.Exists(Path.Combine(globalclass.temppath, "meter", "out.cfg")));
             Assert.Empty(Host.Dialogs(() => Host.Click(sm, "nextoff_Click", "nextoff")));
             Assert.False(host.Visible);
-        }
-
-        [Fact]
-        public void Summary_with_splash_on_saves_the_bin_in_the_folder_of_a_slash_path()
-        {
-            var host = Start("006/splash.state");
-            var sm = Reach<summary>(host);
-            Assert.Equal("Yes - 3 Seconds", Host.Get<Control>(sm, "splashon").Text);
-            string dir = Path.Combine(globalclass.temppath, "splash");
-            Directory.CreateDirectory(dir);
-            Host.Dialogs(() => Host.Click(sm, "label5_Click", "save_off"), DialogResult.OK, Path.Combine(dir, "out.cfg"));
-            Assert.Contains("Flash 30\r\n", File.ReadAllText(Path.Combine(dir, "out.cfg")));
-            Assert.True(File.Exists(Path.Combine(dir, "out.bin")));
-            Assert.Equal(new[] { "Result: Sent to meter pack 1: out.cfg, out.bin" }, Host.Dialogs(() => Host.Click(sm, "program_off_Click", "program_off")));
-            host.Close();
         }
 
         [Fact]

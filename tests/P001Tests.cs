@@ -44,11 +44,6 @@ namespace Tests
             Host.Call(page, handler, Host.Get<Label>(page, to), new DragEventArgs(null, 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
         }
 
-        static string Next(scaling page)
-        {
-            return string.Join("|", Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
-        }
-
         [Fact]
         public void Colourmeter_colours_the_meter_and_Next_stores_and_captures_it()
         {
@@ -148,7 +143,7 @@ namespace Tests
             Assert.Equal("34.9", Host.Get<TextBox>(page, "e2_maintext").Text);
 
             // Every check passes; past the part's last page the host writes the meter.
-            Assert.Equal("", Next(page));
+            Assert.Equal("", Host.Next(page));
             Assert.Equal(new object[] { "4.99", "30.10", 4.0, 30.0, "5.1", "34.9" }, globalclass.globalvars.GetRange(53, 6).ToArray());
             host.Close();
         }
@@ -161,21 +156,21 @@ namespace Tests
             TextBox v1 = Host.Get<TextBox>(page, "b_voltage1"), v2 = Host.Get<TextBox>(page, "b_voltage2");
             TextBox e1 = Host.Get<TextBox>(page, "e1_maintext"), e2 = Host.Get<TextBox>(page, "e2_maintext");
             v1.Text = "";
-            Assert.StartsWith("Missing Voltage: ", Next(page));
+            Assert.StartsWith("Missing Voltage: ", Host.Next(page));
             v1.Text = "40.01";
-            Assert.StartsWith("Invalid Voltage: ", Next(page));
+            Assert.StartsWith("Invalid Voltage: ", Host.Next(page));
             v1.Text = "35.00";
-            Assert.StartsWith("Invalid Voltages: ", Next(page));
+            Assert.StartsWith("Invalid Voltages: ", Host.Next(page));
             v1.Text = "5.00";
             Drag(page, "b_sec2_DragEnter", "b_sec2_36", "b_sec2_5");
-            Assert.StartsWith("Invalid Position: ", Next(page));
+            Assert.StartsWith("Invalid Position: ", Host.Next(page));
             Drag(page, "b_sec2_DragEnter", "b_sec2_5", "b_sec2_36");
             e1.Text = "";
-            Assert.StartsWith("Missing Value: ", Next(page));
+            Assert.StartsWith("Missing Value: ", Host.Next(page));
             e1.Text = "35.0";
-            Assert.StartsWith("Invalid Values: Meter value 1 and value 2", Next(page));
+            Assert.StartsWith("Invalid Values: Meter value 1 and value 2", Host.Next(page));
             e1.Text = "5.00";
-            Assert.StartsWith("Invalid Values: Display values must have the same number of decimal places", Next(page));
+            Assert.StartsWith("Invalid Values: Display values must have the same number of decimal places", Host.Next(page));
             Assert.Same(page, Host.Current(host));
             host.Close();
         }

@@ -142,35 +142,34 @@ namespace Tests
 
             TextBox v1 = Host.Get<TextBox>(s, "c_voltage1"), v2 = Host.Get<TextBox>(s, "c_voltage2");
             TextBox d1 = Host.Get<TextBox>(s, "c1_maintext"), d2 = Host.Get<TextBox>(s, "c2_maintext");
-            Func<string> next = () => string.Join("|", Host.Dialogs(() => Host.Click(s, "nextoff_Click", "nextoff")));
             v1.Text = "";
-            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", next());
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(s));
             v1.Text = "40.01";
-            Assert.StartsWith("Invalid Voltage: You have not entered a valid voltage for voltage 1", next());
+            Assert.StartsWith("Invalid Voltage: You have not entered a valid voltage for voltage 1", Host.Next(s));
             v1.Text = "2.50";
             v2.Text = "";
-            Assert.Equal("Missing Voltage: You have not entered a value for voltage 2", next());
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 2", Host.Next(s));
             v2.Text = "41";
-            Assert.StartsWith("Invalid Voltage: One or more voltage(s)", next());
+            Assert.StartsWith("Invalid Voltage: One or more voltage(s)", Host.Next(s));
             v2.Text = "2.5";
-            Assert.Equal("Invalid Voltages: Voltage 1 and voltage 2 cannot be the same", next());
+            Assert.Equal("Invalid Voltages: Voltage 1 and voltage 2 cannot be the same", Host.Next(s));
             v2.Text = "12.00";
             for (int i = 0; i < 20; i++)
                 Host.Click(s, "a_mup1_Click", "c_mup1");
-            Assert.StartsWith("Invalid Position:", next());
+            Assert.StartsWith("Invalid Position:", Host.Next(s));
             Host.Click(s, "a_mdown1_Click", "c_mdown1");
             d1.Text = "";
-            Assert.Equal("Missing Value: You have not entered the meter value for voltage 1", next());
+            Assert.Equal("Missing Value: You have not entered the meter value for voltage 1", Host.Next(s));
             d1.Text = "1.5";
             d2.Text = "";
-            Assert.Equal("Missing Value: You have not entered the meter value for voltage 2", next());
+            Assert.Equal("Missing Value: You have not entered the meter value for voltage 2", Host.Next(s));
             d2.Text = "1.50";
-            Assert.Equal("Invalid Values: Meter value 1 and value 2 cannot be the same", next());
+            Assert.Equal("Invalid Values: Meter value 1 and value 2 cannot be the same", Host.Next(s));
             d2.Text = "10.25";
-            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", next());
+            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", Host.Next(s));
 
             d2.Text = "10.2";
-            Assert.Equal("", next());
+            Assert.Equal("", Host.Next(s));
             Assert.IsType<summary>(Host.Current(host));
             Assert.Equal(new object[] { "2.50", "12.00", (short)20, (short)21, "1.5", "10.2" }, globalclass.globalvars.GetRange(32, 6).ToArray());
             host.Close();

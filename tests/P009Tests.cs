@@ -107,23 +107,21 @@ namespace Tests
             var volt1 = Host.Get<TextBox>(page, "d_voltage1");
             var reading1 = Host.Get<TextBox>(page, "dt_meter1_1");
             var reading2 = Host.Get<TextBox>(page, "dt_meter1_2");
-            string Next() => string.Join("|", Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
-
             volt1.Text = "";
-            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Next());
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(page));
             volt1.Text = "40.01";
-            Assert.StartsWith("Invalid Voltage: ", Next());
+            Assert.StartsWith("Invalid Voltage: ", Host.Next(page));
             volt1.Text = "15";
-            Assert.Equal("Invalid Voltages: Voltage 1 and voltage 2 cannot be the same", Next());
+            Assert.Equal("Invalid Voltages: Voltage 1 and voltage 2 cannot be the same", Host.Next(page));
             volt1.Text = "1";
             reading1.Text = "";
-            Assert.Equal("Missing Value: You have not entered the meter value for voltage 1", Next());
+            Assert.Equal("Missing Value: You have not entered the meter value for voltage 1", Host.Next(page));
             reading1.Text = "100";
-            Assert.Equal("Invalid Values: Meter value 1 and value 2 cannot be the same", Next());
+            Assert.Equal("Invalid Values: Meter value 1 and value 2 cannot be the same", Host.Next(page));
             reading1.Text = "1.55";
-            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", Next());
+            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", Host.Next(page));
             reading2.Text = "100";
-            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", Next());
+            Assert.Equal("Invalid Values: Display values must have the same number of decimal places", Host.Next(page));
             Assert.Same(page, Host.Current(host));
             host.Close();
         }

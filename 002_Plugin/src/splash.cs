@@ -788,12 +788,12 @@ namespace Plugin
             long numBytes = new FileInfo(binin).Length;
 
             long newfilelen = Convert.ToInt64(154241);
-            long inc = 53 + 11;
+            long inc = 53 + 12;
             byte[] newimg = new byte[newfilelen];
 
             bimage = br.ReadBytes((int)numBytes);
             // The 40-byte header of the .bin file is skipped. Its pixel bytes are copied into the
-            // slots after a 65-byte header, and the remaining bytes of the buffer stay zero.
+            // slots after a 66-byte header, and the remaining bytes of the buffer stay zero.
             int j = 40;
 
             while (j < 153639)

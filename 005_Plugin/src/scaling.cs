@@ -452,7 +452,7 @@ namespace Plugin
             saveglobs();
             string separat = DecimalSeparator().ToString();
 
-            if (g_voltage1.Text == null || g_voltage1.Text == "")
+            if (g_voltage1.Text == null || g_voltage1.Text == "" || !double.TryParse(g_voltage1.Text.Replace(".", separat), out _))
             {
                 MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 g_voltage1.Focus();
@@ -465,7 +465,7 @@ namespace Plugin
                 g_voltage1.Focus();
                 return;
             }
-            if (g_voltage2.Text == null || g_voltage2.Text == "")
+            if (g_voltage2.Text == null || g_voltage2.Text == "" || !double.TryParse(g_voltage2.Text.Replace(".", separat), out _))
             {
                 MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 g_voltage2.Focus();
@@ -524,6 +524,7 @@ namespace Plugin
         {
             string separat = DecimalSeparator().ToString();
             double val;
+            if (!double.TryParse(g_voltage1.Text.Replace(".", separat), out val)) return;
             // Steps by 0.01 only below 40. The check after it clamps both an overshooting step and
             // a typed value above 40 to "40.00", so "45" skips the step and becomes "40.00".
             if (Convert.ToDouble(g_voltage1.Text.Replace(".", separat)) < 40)
@@ -544,6 +545,7 @@ namespace Plugin
         {
             string separat = DecimalSeparator().ToString();
             double val;
+            if (!double.TryParse(g_voltage1.Text.Replace(".", separat), out val)) return;
             // Mirror of d_vup1_Click at the 0 end.
             if (Convert.ToDouble(g_voltage1.Text.Replace(".", separat)) > 0)
             {
@@ -563,6 +565,7 @@ namespace Plugin
         {
             string separat = DecimalSeparator().ToString();
             double val;
+            if (!double.TryParse(g_voltage2.Text.Replace(".", separat), out val)) return;
             if (Convert.ToDouble(g_voltage2.Text.Replace(".", separat)) < 40)
             {
                 val = Convert.ToDouble(g_voltage2.Text.Replace(".", separat));
@@ -581,6 +584,7 @@ namespace Plugin
         {
             string separat = DecimalSeparator().ToString();
             double val;
+            if (!double.TryParse(g_voltage2.Text.Replace(".", separat), out val)) return;
             if (Convert.ToDouble(g_voltage2.Text.Replace(".", separat)) > 0)
             {
                 val = Convert.ToDouble(g_voltage2.Text.Replace(".", separat));
@@ -657,7 +661,8 @@ namespace Plugin
         private void d_voltage1_Leave(object sender, EventArgs e)
         {
             string separat = DecimalSeparator().ToString();
-            double val = Convert.ToDouble(g_voltage1.Text.Replace(".", separat));
+            double val;
+            if (!double.TryParse(g_voltage1.Text.Replace(".", separat), out val)) return;
             // Re-formats to two decimals when focus leaves, so "5" becomes "5.00".
             g_voltage1.Text = val.ToString("#0.00").Replace(separat, ".");
         }
@@ -665,7 +670,8 @@ namespace Plugin
         private void d_voltage2_Leave(object sender, EventArgs e)
         {
             string separat = DecimalSeparator().ToString();
-            double val = Convert.ToDouble(g_voltage2.Text.Replace(".", separat));
+            double val;
+            if (!double.TryParse(g_voltage2.Text.Replace(".", separat), out val)) return;
             g_voltage2.Text = val.ToString("#0.00").Replace(separat, ".");
         }
 

@@ -819,7 +819,16 @@ namespace Plugin
 
                 m_parent.saveconfig();
 
-                if (makefile() == true)
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch (Exception)
+                {
+                    saved = false;
+                }
+                if (saved == true)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";

@@ -404,7 +404,20 @@ namespace Plugin
 				globalclass.savepath = getfpath2(savedfile.Text);
 				// The wizard settings are saved before makefile, which writes the .cfg file.
 				m_parent.saveconfig();
-				if ((makefile() == true))
+				bool made = false;
+				try
+				{
+					made = makefile();
+				}
+				catch (IOException)
+				{
+					made = false;
+				}
+				catch (UnauthorizedAccessException)
+				{
+					made = false;
+				}
+				if ((made == true))
 				{
 					MessageBox.Show("Configuration file successfully saved", "Successful",
 						MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -320,7 +320,16 @@ namespace DigitalPlugin
                 // save directory name
                 globalclass.savepath = getfpath2(savedfile.Text);
                 m_parent.saveconfig();
-                if (makefile())
+                bool madeok;
+                try
+                {
+                    madeok = makefile();
+                }
+                catch (Exception)
+                {
+                    madeok = false;
+                }
+                if (madeok)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     donesomething.Text = "saved";

@@ -753,7 +753,13 @@ namespace Plugin
             // Check the validity of the data
             if (dt_yaxismaxtext.Text != "Auto" && dt_yaxismintext.Text != "Auto")
             {
-                if (Convert.ToDecimal(dt_yaxismaxtext.Text) <= Convert.ToDecimal(dt_yaxismintext.Text))
+                decimal ymax, ymin;
+                if (!decimal.TryParse(dt_yaxismaxtext.Text, out ymax) || !decimal.TryParse(dt_yaxismintext.Text, out ymin))
+                {
+                    MessageBox.Show("Please enter a valid number or 'Auto' for the Y-axis values", "Invalid Axis Values", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                if (ymax <= ymin)
                 {
                     MessageBox.Show("The Y-axis maximum value must be greater than the Y-axis minimum value", "Invalid Axis Values", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;

@@ -662,7 +662,7 @@ namespace Plugin
 			string commadecimal = DecimalSeparator().ToString();	
 			string typeform = "";
 			string fmt = "";
-			if(b_voltage1.Text==null || b_voltage1.Text == "")
+			if(b_voltage1.Text==null || b_voltage1.Text == "" || !double.TryParse(b_voltage1.Text.Replace(".", commadecimal), out _))
 			{
 				MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage"
 					, MessageBoxButtons.OK, MessageBoxIcon.Warning); 
@@ -678,7 +678,7 @@ namespace Plugin
 				}
 				else
 				{
-					if(b_voltage2.Text==null || b_voltage2.Text =="")
+					if(b_voltage2.Text==null || b_voltage2.Text =="" || !double.TryParse(b_voltage2.Text.Replace(".", commadecimal), out _))
 					{
 						MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage"
 							, MessageBoxButtons.OK, MessageBoxIcon.Warning); 
@@ -1016,6 +1016,7 @@ namespace Plugin
 		private void d_vup1_Click(object sender, System.EventArgs e)
 		{
 			string  commadecimal = DecimalSeparator().ToString();	
+			if(!double.TryParse(b_voltage1.Text.Replace(".", commadecimal), out _)) return;
 			if(System.Convert.ToDouble(b_voltage1.Text.Replace(".", commadecimal)) < 40)
 			{
 				double vtemp = System.Convert.ToDouble(b_voltage1.Text.Replace(".", commadecimal));
@@ -1034,6 +1035,7 @@ namespace Plugin
 		private void d_vdown1_Click(object sender, System.EventArgs e)
 		{
 			string  commadecimal = DecimalSeparator().ToString();	
+			if(!double.TryParse(b_voltage1.Text.Replace(".", commadecimal), out _)) return;
 			if(System.Convert.ToDouble(b_voltage1.Text.Replace(".", commadecimal)) > 0)
 			{
 				double vtemp = System.Convert.ToDouble(b_voltage1.Text.Replace(".", commadecimal));
@@ -1049,6 +1051,7 @@ namespace Plugin
 		private void d_vup2_Click(object sender, System.EventArgs e)
 		{
 			string  commadecimal = DecimalSeparator().ToString();	
+			if(!double.TryParse(b_voltage2.Text.Replace(".", commadecimal), out _)) return;
 			if(System.Convert.ToDouble(b_voltage2.Text.Replace(".", commadecimal)) < 40)
 			{
 				double vtemp = System.Convert.ToDouble(b_voltage2.Text.Replace(".", commadecimal));
@@ -1064,6 +1067,7 @@ namespace Plugin
 		private void d_vdown2_Click(object sender, System.EventArgs e)
 		{
 			string  commadecimal = DecimalSeparator().ToString();	
+			if(!double.TryParse(b_voltage2.Text.Replace(".", commadecimal), out _)) return;
 			if(System.Convert.ToDouble(b_voltage2.Text.Replace(".", commadecimal)) > 0)
 			{
 				double vtemp = System.Convert.ToDouble(b_voltage2.Text.Replace(".", commadecimal));
@@ -1323,7 +1327,8 @@ namespace Plugin
 		{
 			string  commadecimal = DecimalSeparator().ToString();	
 			
-			double vtemp = System.Convert.ToDouble(b_voltage1.Text.Replace(".", commadecimal));
+			double vtemp;
+			if(!double.TryParse(b_voltage1.Text.Replace(".", commadecimal), out vtemp)) return;
 			b_voltage1.Text=(vtemp).ToString("#0.00").Replace(commadecimal, ".");
 		}
 
@@ -1331,7 +1336,8 @@ namespace Plugin
 		{
 		string  commadecimal = DecimalSeparator().ToString();	
 			
-		double vtemp = System.Convert.ToDouble(b_voltage2.Text.Replace(".", commadecimal));
+		double vtemp;
+		if(!double.TryParse(b_voltage2.Text.Replace(".", commadecimal), out vtemp)) return;
 		b_voltage2.Text=(vtemp).ToString("#0.00").Replace(commadecimal, ".");
 		}
 

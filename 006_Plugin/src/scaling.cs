@@ -2064,7 +2064,7 @@ namespace Plugin
 			string string1 = "";
 			string string2 = "";
 
-			if (c_voltage1.Text == null || c_voltage1.Text == "")
+			if (c_voltage1.Text == null || c_voltage1.Text == "" || !double.TryParse(c_voltage1.Text.Replace(".",separator), out _))
 			{
 				MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				c_voltage1.Focus();
@@ -2077,7 +2077,7 @@ namespace Plugin
 					MessageBox.Show("You have not entered a valid voltage for voltage 1, it must be between 0 and 40", "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					c_voltage1.Focus();
 				}
-				else if (c_voltage2.Text == null || c_voltage2.Text == "")
+				else if (c_voltage2.Text == null || c_voltage2.Text == "" || !double.TryParse(c_voltage2.Text.Replace(".",separator), out _))
 				{
 					MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					c_voltage2.Focus();
@@ -2599,6 +2599,7 @@ namespace Plugin
 		private void a_vup1_Click(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
+			if (!double.TryParse(c_voltage1.Text.Replace(".",separator), out _)) return;
 			if (Convert.ToDouble(c_voltage1.Text.Replace(".",separator)) < 40)
 			{
 				double value = Convert.ToDouble(c_voltage1.Text.Replace(".",separator));
@@ -2615,6 +2616,7 @@ namespace Plugin
 		private void a_vup2_Click(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
+			if (!double.TryParse(c_voltage2.Text.Replace(".",separator), out _)) return;
 			if (Convert.ToDouble(c_voltage2.Text.Replace(".",separator)) < 40)
 			{
 				double value = Convert.ToDouble(c_voltage2.Text.Replace(".",separator));
@@ -2634,6 +2636,7 @@ namespace Plugin
 		private void a_vdown1_Click(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
+			if (!double.TryParse(c_voltage1.Text.Replace(".",separator), out _)) return;
 			if (Convert.ToDouble(c_voltage1.Text.Replace(".",separator)) > 0)
 			{
 				double value = Convert.ToDouble(c_voltage1.Text.Replace(".",separator));
@@ -2650,6 +2653,7 @@ namespace Plugin
 		private void a_vdown2_Click(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
+			if (!double.TryParse(c_voltage2.Text.Replace(".",separator), out _)) return;
 			if (Convert.ToDouble(c_voltage2.Text.Replace(".",separator)) > 0)
 			{
 				double value = Convert.ToDouble(c_voltage2.Text.Replace(".",separator));
@@ -3106,14 +3110,16 @@ namespace Plugin
 		private void a_voltage1_Leave(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
-			double value = Convert.ToDouble(c_voltage1.Text.Replace(".",separator));
+			double value;
+			if (!double.TryParse(c_voltage1.Text.Replace(".",separator), out value)) return;
 			c_voltage1.Text = value.ToString("#0.00").Replace(separator, ".");
 		}
 
 		private void a_voltage2_Leave(object sender, EventArgs e)
 		{
 			string separator = DecimalSeparator().ToString();
-			double value = Convert.ToDouble(c_voltage2.Text.Replace(".",separator));
+			double value;
+			if (!double.TryParse(c_voltage2.Text.Replace(".",separator), out value)) return;
 			c_voltage2.Text = value.ToString("#0.00").Replace(separator, ".");
 		}
 

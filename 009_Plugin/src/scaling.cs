@@ -429,7 +429,7 @@ namespace Plugin
 			// check below stops the move.
 			saveglobs();
 			string decsep = DecimalSeparator().ToString();
-			if ((d_voltage1.Text == null) || (d_voltage1.Text == ""))
+			if ((d_voltage1.Text == null) || (d_voltage1.Text == "") || !double.TryParse(d_voltage1.Text.Replace(".", decsep), out _))
 			{
 				MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); d_voltage1.Focus();
 			}
@@ -441,7 +441,7 @@ namespace Plugin
 			{
 				MessageBox.Show("You have not entered the meter value for voltage 1", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); dt_meter1_1.Focus();
 			}
-			else if ((d_voltage2.Text == null) || (d_voltage2.Text == ""))
+			else if ((d_voltage2.Text == null) || (d_voltage2.Text == "") || !double.TryParse(d_voltage2.Text.Replace(".", decsep), out _))
 			{
 				MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); d_voltage2.Focus();
 			}
@@ -550,6 +550,7 @@ namespace Plugin
 		{
 			string decsep = DecimalSeparator().ToString();
 			double mvolta;
+			if (!double.TryParse(d_voltage1.Text.Replace(".", decsep), out mvolta)) return;
 			// Steps up by 0.01 only below 40. The check after it clamps any result or typed value
 			// above 40 to "40.00".
 			if (Convert.ToDouble(d_voltage1.Text.Replace(".", decsep)) < 40)
@@ -567,6 +568,7 @@ namespace Plugin
 		{
 			string decsep = DecimalSeparator().ToString();
 			double mvolta;
+			if (!double.TryParse(d_voltage1.Text.Replace(".", decsep), out mvolta)) return;
 			// Steps down by 0.01 only above 0. Anything below 0 is clamped to "0.00".
 			if (Convert.ToDouble(d_voltage1.Text.Replace(".", decsep)) > 0)
 			{
@@ -582,6 +584,7 @@ namespace Plugin
 		{
 			string decsep = DecimalSeparator().ToString();
 			double mvolta;
+			if (!double.TryParse(d_voltage2.Text.Replace(".", decsep), out mvolta)) return;
 			if (Convert.ToDouble(d_voltage2.Text.Replace(".", decsep)) < 40)
 			{
 				mvolta = Convert.ToDouble(d_voltage2.Text.Replace(".", decsep)); mvolta = mvolta + .01;
@@ -596,6 +599,7 @@ namespace Plugin
 		{
 			string decsep = DecimalSeparator().ToString();
 			double mvolta;
+			if (!double.TryParse(d_voltage2.Text.Replace(".", decsep), out mvolta)) return;
 			if (Convert.ToDouble(d_voltage2.Text.Replace(".", decsep)) > 0)
 			{
 				mvolta = Convert.ToDouble(d_voltage2.Text.Replace(".", decsep)); mvolta = mvolta - .01;
@@ -781,14 +785,16 @@ namespace Plugin
 		private void d_voltage1_Leave(object sender, System.EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
-			double mvolta = Convert.ToDouble(d_voltage1.Text.Replace(".", decsep));
+			double mvolta;
+			if (!double.TryParse(d_voltage1.Text.Replace(".", decsep), out mvolta)) return;
 			d_voltage1.Text = mvolta.ToString("#0.00").Replace(decsep, ".");
 		}
 
 		private void d_voltage2_Leave(object sender, System.EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
-			double mvolta = Convert.ToDouble(d_voltage2.Text.Replace(".", decsep));
+			double mvolta;
+			if (!double.TryParse(d_voltage2.Text.Replace(".", decsep), out mvolta)) return;
 			d_voltage2.Text = mvolta.ToString("#0.00").Replace(decsep, ".");
 		}
 		#endregion

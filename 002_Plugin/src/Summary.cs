@@ -343,7 +343,16 @@ namespace Plugin
                 savedfile.Text = savemeter.FileName;
                 // Remembers the chosen folder for later saves and for the upload's default file.
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
-                if (makefile() == true)
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch (Exception)
+                {
+                    saved = false;
+                }
+                if (saved == true)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";

@@ -357,7 +357,16 @@ namespace Plugin
                 savedfile.Text = SFD1.FileName;
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
                 m_parent.saveconfig();
-                if (makefile())
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch (Exception)
+                {
+                    saved = false;
+                }
+                if (saved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";

@@ -157,6 +157,11 @@ namespace Tests
             TextBox e1 = Host.Get<TextBox>(page, "e1_maintext"), e2 = Host.Get<TextBox>(page, "e2_maintext");
             v1.Text = "";
             Assert.StartsWith("Missing Voltage: ", Host.Next(page));
+            // A point alone is no value: the buttons and Leave keep it, Next asks for a voltage.
+            v1.Text = ".";
+            Host.Click(page, "d_vup1_Click", "d_vup1");
+            Host.Click(page, "d_voltage1_Leave", "b_voltage1");
+            Assert.StartsWith("Missing Voltage: ", Host.Next(page));
             v1.Text = "40.01";
             Assert.StartsWith("Invalid Voltage: ", Host.Next(page));
             v1.Text = "35.00";

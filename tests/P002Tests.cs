@@ -207,6 +207,7 @@ namespace Tests
             Assert.True(host.Visible);
 
             string cfg = Path.Combine(Host.NewDir(), "meter.cfg");
+            Assert.Equal("Failed: Configuration file failed to save, please check you have permission to create files in the selected folder", Host.FailedSave(page, "label5_Click", "label5", cfg));
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" }, Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, cfg));
             byte[] saved = File.ReadAllBytes(cfg);
             Assert.Equal(1024, saved.Length);

@@ -148,6 +148,7 @@ namespace Tests
             Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(dir), Path.GetFileName(dir) + "*config*"));
 
             string cfg = Path.Combine(dir, "mine.cfg");
+            Assert.Equal("Failed: Configuration file failed to save, please check you have permission to create files in the selected folder", Host.FailedSave(s, "label5_Click", "save_off", cfg));
             seen = Host.Dialogs(() => Host.Click(s, "label5_Click", "save_off"), DialogResult.OK, cfg);
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
             Assert.Equal(dir, globalclass.savepath);

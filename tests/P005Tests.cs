@@ -122,6 +122,11 @@ namespace Tests
             v1.Text = "";
             Assert.Equal(new[] { "Missing Voltage: You have not entered a value for voltage 1" },
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
+            // A point alone is no value: the buttons and Leave keep it, Next asks for a voltage.
+            v1.Text = ".";
+            Host.Click(page, "d_vup1_Click", "d_vup1");
+            Host.Click(page, "d_voltage1_Leave", "g_voltage1");
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(page));
             v1.Text = "40.01";
             Assert.Equal(new[] { "Invalid Voltage: One or more voltage(s) are outside the operating range of 0 to 40V" },
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
@@ -157,6 +162,7 @@ namespace Tests
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff"), DialogResult.Cancel));
             Assert.True(host.Visible);
 
+            Assert.Equal("Failed: Configuration file failed to save, please check you have permission to create files in the selected folder", Host.FailedSave(page, "label5_Click", "label5", dir + "/meter.cfg"));
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" },
                 Host.Dialogs(() => Host.Click(page, "label5_Click", "label5"), DialogResult.OK, dir + "/meter.cfg"));
             Assert.Equal(dir, globalclass.savepath);

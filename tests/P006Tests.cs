@@ -144,6 +144,10 @@ namespace Tests
             TextBox d1 = Host.Get<TextBox>(s, "c1_maintext"), d2 = Host.Get<TextBox>(s, "c2_maintext");
             v1.Text = "";
             Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(s));
+            v1.Text = ".";
+            Host.Click(s, "a_vdown1_Click", "c_vdown1");
+            Host.Click(s, "a_voltage1_Leave", "c_voltage1");
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(s));
             v1.Text = "40.01";
             Assert.StartsWith("Invalid Voltage: You have not entered a valid voltage for voltage 1", Host.Next(s));
             v1.Text = "2.50";
@@ -204,6 +208,7 @@ namespace Tests
             string dir = Path.Combine(globalclass.temppath, "saved");
             Directory.CreateDirectory(dir);
             string cfg = Path.Combine(dir, "out.cfg");
+            Assert.Equal("Failed: Configuration file failed to save, please check you have permission to create files in the selected folder", Host.FailedSave(sm, "label5_Click", "save_off", cfg));
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" },
                 Host.Dialogs(() => Host.Click(sm, "label5_Click", "save_off"), DialogResult.OK, cfg));
             Assert.Equal(1024, new FileInfo(cfg).Length);

@@ -136,6 +136,7 @@ namespace Tests
             Assert.Equal("", Host.Get<TextBox>(page, "savedfile").Text);
 
             string dir = Host.NewDir(), cfg = Path.Combine(dir, "m.cfg");
+            Assert.Equal("Failed: Configuration file failed to save, please check you have permission to create files in the selected folder", Host.FailedSave(page, "label5_Click", "save_off", cfg));
             seen = Host.Dialogs(() => Host.Click(page, "label5_Click", "save_off"), DialogResult.OK, cfg);
             Assert.Equal("Successful: Configuration file successfully saved", Assert.Single(seen));
             Assert.Equal(dir, globalclass.savepath);

@@ -109,6 +109,10 @@ namespace Tests
             var reading2 = Host.Get<TextBox>(page, "dt_meter1_2");
             volt1.Text = "";
             Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(page));
+            volt1.Text = ".";
+            Host.Click(page, "d_vup1_Click", "d_vup1");
+            Host.Click(page, "d_voltage1_Leave", "d_voltage1");
+            Assert.Equal("Missing Voltage: You have not entered a value for voltage 1", Host.Next(page));
             volt1.Text = "40.01";
             Assert.StartsWith("Invalid Voltage: ", Host.Next(page));
             volt1.Text = "15";
@@ -187,6 +191,9 @@ namespace Tests
             Assert.Equal(new[] { "Invalid Axis Values: The Y-axis maximum value must be greater than the Y-axis minimum value" },
                 Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
             Assert.Equal("100", globalclass.globalvars[15]);
+            max.Text = "-";
+            Assert.Equal(new[] { "Invalid Axis Values: Please enter a valid number or 'Auto' for the Y-axis values" },
+                Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff")));
 
             max.Text = "2.5";
             Host.Dialogs(() => Host.Click(page, "nextoff_Click", "nextoff"));

@@ -296,22 +296,22 @@ namespace Plugin
             {
                 return ("");
             }
-            string aby;
-            string bct;
-            short iii;
-            aby = "";
-            bct = "";
-            iii = 1;
-            while (iii < strin.Length)
+            string character;
+            string folder;
+            short pos;
+            character = "";
+            folder = "";
+            pos = 1;
+            while (pos < strin.Length)
             {
-                aby = strin.Substring(iii, 1);
-                if (aby == "\\" || aby == "/")
+                character = strin.Substring(pos, 1);
+                if (character == "\\" || character == "/")
                 {
-                    bct = strin.Substring(0, iii);
+                    folder = strin.Substring(0, pos);
                 }
-                iii++;
+                pos++;
             }
-            return (bct);
+            return (folder);
         }
 
         private void label5_Click(object sender, EventArgs e)

@@ -616,21 +616,21 @@ namespace Plugin
 			// Stepping stops once the reading reaches 9999, and below at -9999.
 			if (Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep)) < 9999)
 			{
-				string mdir;
+				string fmt;
 				if (dt_meter1_1.Text.IndexOf('.') > -1)
 				{
-					mdir = "";
-					string[] trope = dt_meter1_1.Text.Split('.');
+					fmt = "";
+					string[] parts = dt_meter1_1.Text.Split('.');
 					// The step matches the existing number of decimals: one decimal steps by 0.1,
 					// two by 0.01, up to five.
-					double namebig = Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep));
-					int lendec = trope[1].Length;
-					if (lendec == 1) { namebig = namebig + .1; mdir = "#0.0"; }
-					else if (lendec == 2) { namebig = namebig + .01; mdir = "#0.00"; }
-					else if (lendec == 3) { namebig = namebig + .001; mdir = "#0.000"; }
-					else if (lendec == 4) { namebig = namebig + .0001; mdir = "#0.0000"; }
-					else if (lendec == 5) { namebig = namebig + .00001; mdir = "#0.00000"; }
-					dt_meter1_1.Text = namebig.ToString(mdir).Replace(decsep, ".");
+					double reading = Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep));
+					int lendec = parts[1].Length;
+					if (lendec == 1) { reading = reading + .1; fmt = "#0.0"; }
+					else if (lendec == 2) { reading = reading + .01; fmt = "#0.00"; }
+					else if (lendec == 3) { reading = reading + .001; fmt = "#0.000"; }
+					else if (lendec == 4) { reading = reading + .0001; fmt = "#0.0000"; }
+					else if (lendec == 5) { reading = reading + .00001; fmt = "#0.00000"; }
+					dt_meter1_1.Text = reading.ToString(fmt).Replace(decsep, ".");
 
 					string tmeter1text = dt_meter1_1.Text;
 					tmeter1text = tmeter1text.Replace(".", "");
@@ -638,14 +638,14 @@ namespace Plugin
 					// Holds the reading to four digits, ignoring '.' and '-'. For example 99.99 +
 					// 0.01 gives "100.00", which is five digits, so the format drops one place and
 					// shows "100.0".
-					if (tmeter1text.Length > 4) { mdir = mdir.Substring(0, mdir.Length - 1); dt_meter1_1.Text = namebig.ToString(mdir); }
+					if (tmeter1text.Length > 4) { fmt = fmt.Substring(0, fmt.Length - 1); dt_meter1_1.Text = reading.ToString(fmt); }
 				}
 				else
 				{
 					// With no point the reading is treated as an integer and stepped by 1.
-					int ghost = Convert.ToInt32(dt_meter1_1.Text);
-					ghost = ghost + 1;
-					dt_meter1_1.Text = ghost.ToString();
+					int whole = Convert.ToInt32(dt_meter1_1.Text);
+					whole = whole + 1;
+					dt_meter1_1.Text = whole.ToString();
 				}
 			}		
 		}
@@ -655,30 +655,30 @@ namespace Plugin
 			string decsep = DecimalSeparator().ToString();
 			if (Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep)) > -9999)
 			{
-				string mdir;
+				string fmt;
 				if (dt_meter1_1.Text.IndexOf('.') > -1)
 				{
-					mdir = "";
-					string[] trope = dt_meter1_1.Text.Split('.');
-					double namebig = Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep));
-					int lendec = trope[1].Length;
-					if (lendec == 1) { namebig = namebig - .1; mdir = "#0.0"; }
-					else if (lendec == 2) { namebig = namebig - .01; mdir = "#0.00"; }
-					else if (lendec == 3) { namebig = namebig - .001;mdir = "#0.000"; }
-					else if (lendec == 4) { namebig = namebig - .0001;mdir = "#0.0000"; }
-					else if (lendec == 5) { namebig = namebig - .00001; mdir = "#0.00000"; }
-					dt_meter1_1.Text = namebig.ToString(mdir).Replace(decsep, ".");
+					fmt = "";
+					string[] parts = dt_meter1_1.Text.Split('.');
+					double reading = Convert.ToDouble(dt_meter1_1.Text.Replace(".", decsep));
+					int lendec = parts[1].Length;
+					if (lendec == 1) { reading = reading - .1; fmt = "#0.0"; }
+					else if (lendec == 2) { reading = reading - .01; fmt = "#0.00"; }
+					else if (lendec == 3) { reading = reading - .001;fmt = "#0.000"; }
+					else if (lendec == 4) { reading = reading - .0001;fmt = "#0.0000"; }
+					else if (lendec == 5) { reading = reading - .00001; fmt = "#0.00000"; }
+					dt_meter1_1.Text = reading.ToString(fmt).Replace(decsep, ".");
 
 					string tmeter1text = dt_meter1_1.Text;
 					tmeter1text = tmeter1text.Replace(".", "");
 					tmeter1text = tmeter1text.Replace("-", "");
-					if (tmeter1text.Length > 4) { mdir = mdir.Substring(0, mdir.Length - 1); dt_meter1_1.Text = namebig.ToString(mdir); }
+					if (tmeter1text.Length > 4) { fmt = fmt.Substring(0, fmt.Length - 1); dt_meter1_1.Text = reading.ToString(fmt); }
 				}
 				else
 				{
-					int ghost = Convert.ToInt32(dt_meter1_1.Text);
-					ghost = ghost - 1;
-					dt_meter1_1.Text = ghost.ToString();
+					int whole = Convert.ToInt32(dt_meter1_1.Text);
+					whole = whole - 1;
+					dt_meter1_1.Text = whole.ToString();
 				}
 			}
 		}
@@ -689,30 +689,30 @@ namespace Plugin
 
 			if (Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep)) < 9999)
 			{
-				string mdir;
+				string fmt;
 				if (dt_meter1_2.Text.IndexOf('.') > -1)
 				{
-					mdir = "";
-					string[] trope = dt_meter1_2.Text.Split('.');
-					double namebig = Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep));
-					int lendec = trope[1].Length;
-					if (lendec == 1) { namebig = namebig + .1; mdir = "#0.0"; }
-					else if (lendec == 2) { namebig = namebig + .01; mdir = "#0.00"; }
-					else if (lendec == 3) { namebig = namebig + .001; mdir = "#0.000"; }
-					else if (lendec == 4) { namebig = namebig + .0001; mdir = "#0.0000"; }
-					else if (lendec == 5) { namebig = namebig + .00001; mdir = "#0.00000"; }
-					dt_meter1_2.Text = namebig.ToString(mdir).Replace(decsep, ".");
+					fmt = "";
+					string[] parts = dt_meter1_2.Text.Split('.');
+					double reading = Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep));
+					int lendec = parts[1].Length;
+					if (lendec == 1) { reading = reading + .1; fmt = "#0.0"; }
+					else if (lendec == 2) { reading = reading + .01; fmt = "#0.00"; }
+					else if (lendec == 3) { reading = reading + .001; fmt = "#0.000"; }
+					else if (lendec == 4) { reading = reading + .0001; fmt = "#0.0000"; }
+					else if (lendec == 5) { reading = reading + .00001; fmt = "#0.00000"; }
+					dt_meter1_2.Text = reading.ToString(fmt).Replace(decsep, ".");
 
 					string tmeter1text = dt_meter1_2.Text;
 					tmeter1text = tmeter1text.Replace(".", "");
 					tmeter1text = tmeter1text.Replace("-", "");
-					if (tmeter1text.Length > 4) { mdir = mdir.Substring(0, mdir.Length - 1); dt_meter1_2.Text = namebig.ToString(mdir); }
+					if (tmeter1text.Length > 4) { fmt = fmt.Substring(0, fmt.Length - 1); dt_meter1_2.Text = reading.ToString(fmt); }
 				}
 				else
 				{
-					int ghost = Convert.ToInt32(dt_meter1_2.Text);
-					ghost = ghost + 1;
-					dt_meter1_2.Text = ghost.ToString();
+					int whole = Convert.ToInt32(dt_meter1_2.Text);
+					whole = whole + 1;
+					dt_meter1_2.Text = whole.ToString();
 				}
 			}
 		}
@@ -722,30 +722,30 @@ namespace Plugin
 			string decsep = DecimalSeparator().ToString();
 			if (Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep)) > -9999)
 			{
-				string mdir;
+				string fmt;
 				if (dt_meter1_2.Text.IndexOf('.') > -1)
 				{
-					mdir = "";
-					string[] trope = dt_meter1_2.Text.Split('.');
-					double namebig = Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep));
-					int lendec = trope[1].Length;
-					if (lendec == 1) { namebig = namebig - .1; mdir = "#0.0"; }
-					else if (lendec == 2) { namebig = namebig - .01; mdir = "#0.00"; }
-					else if (lendec == 3) { namebig = namebig - .001;mdir = "#0.000"; }
-					else if (lendec == 4) { namebig = namebig - .0001;mdir = "#0.0000"; }
-					else if (lendec == 5) { namebig = namebig - .00001; mdir = "#0.00000"; }
-					dt_meter1_2.Text = namebig.ToString(mdir).Replace(decsep, ".");
+					fmt = "";
+					string[] parts = dt_meter1_2.Text.Split('.');
+					double reading = Convert.ToDouble(dt_meter1_2.Text.Replace(".", decsep));
+					int lendec = parts[1].Length;
+					if (lendec == 1) { reading = reading - .1; fmt = "#0.0"; }
+					else if (lendec == 2) { reading = reading - .01; fmt = "#0.00"; }
+					else if (lendec == 3) { reading = reading - .001;fmt = "#0.000"; }
+					else if (lendec == 4) { reading = reading - .0001;fmt = "#0.0000"; }
+					else if (lendec == 5) { reading = reading - .00001; fmt = "#0.00000"; }
+					dt_meter1_2.Text = reading.ToString(fmt).Replace(decsep, ".");
 
 					string tmeter1text = dt_meter1_2.Text;
 					tmeter1text = tmeter1text.Replace(".", "");
 					tmeter1text = tmeter1text.Replace("-", "");
-					if (tmeter1text.Length > 4) { mdir = mdir.Substring(0, mdir.Length - 1); dt_meter1_2.Text = namebig.ToString(mdir); }
+					if (tmeter1text.Length > 4) { fmt = fmt.Substring(0, fmt.Length - 1); dt_meter1_2.Text = reading.ToString(fmt); }
 				}
 				else
 				{
-					int ghost = Convert.ToInt32(dt_meter1_2.Text);
-					ghost = ghost - 1;
-					dt_meter1_2.Text = ghost.ToString();
+					int whole = Convert.ToInt32(dt_meter1_2.Text);
+					whole = whole - 1;
+					dt_meter1_2.Text = whole.ToString();
 				}
 			}
 		}

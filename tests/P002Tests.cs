@@ -183,6 +183,13 @@ namespace Tests
             Assert.Equal(new[] { "Successful: Configuration file successfully saved" }, Host.Dialogs(() => Host.Click(sum, "label5_Click", "label5"), DialogResult.OK, Path.Combine(dir, "logo.cfg")));
             Assert.Equal(dir, globalclass.savepath);
             Assert.Equal(File.ReadAllBytes(Temp("splash.bin")), File.ReadAllBytes(Path.Combine(dir, "logo.bin")));
+            Assert.True(page.makebmp(Path.Combine(dir, "logo.bin")));
+            using (Bitmap rebuilt = new Bitmap(Temp("splash.bmp")))
+            {
+                Assert.Equal(Color.Black.ToArgb(), rebuilt.GetPixel(20, 120).ToArgb());
+                Color blue = rebuilt.GetPixel(160, 120);
+                Assert.True(blue.B > 200 && blue.R < 50 && blue.G < 50);
+            }
             Assert.Equal(new[] { "Result: Sent to Digital Power Meter: logo.cfg, logo.bin" }, Host.Dialogs(() => Host.Click(sum, "program_off_Click", "program_off")));
             host.Close();
         }

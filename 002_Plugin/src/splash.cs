@@ -792,15 +792,18 @@ namespace Plugin
             byte[] newimg = new byte[newfilelen];
 
             bimage = br.ReadBytes((int)numBytes);
-            // The 40-byte header of the .bin file is skipped. Its pixel bytes are copied into the
-            // slots after a 66-byte header, and the remaining bytes of the buffer stay zero.
+            // The 40-byte header of the .bin file is skipped. Its pixels, high byte first, are
+            // copied low byte first into the slots after a 66-byte header, as a 16-bit BMP holds
+            // them, and the remaining bytes of the buffer stay zero.
             int j = 40;
 
             while (j < 153639)
             {
                 inc = inc + 1;
+                newimg[inc] = bimage[j + 1];
+                inc = inc + 1;
                 newimg[inc] = bimage[j];
-                j = j + 1;
+                j = j + 2;
             }
 
             string bmpheader = "42:4d:42:58:02:00:00:00:00:00:42:00:00:00:28:00:00:00:40:01:00:00:f0:00:00:00:01:00:10:00:03:00:00:00:00:00:00:00:db:0d:00:00:d7:0d:00:00:00:00:00:00:00:00:00:00:00:f8:00:00:e0:07:00:00:1f:00:00";           
